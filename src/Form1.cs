@@ -1,3 +1,7 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
 namespace flpro
 {
 	public partial class Form1 : global::System.Windows.Forms.Form
@@ -439,5 +443,122 @@ namespace flpro
 		/// Not read or written in the handlers shown here.
 		/// </summary>
 		private int newUsbFlag;
+
+		// The initial layout, remembered by Form1_Load for RestoreInitFormValue.
+		private Size[] initSizes;
+
+		private Point[] initLocations;
+
+		private Control[] ResizeControls()
+		{
+			return new Control[]
+			{
+				groupBox9, groupBox1, groupBox8, groupBox7, richTextBox1, groupBox6, tabControl1,
+				textDatafile, textFileSum, textBuffSum
+			};
+		}
+
+		private void Form1_Load(object sender, EventArgs e)
+		{
+			this.LanguageSelectDisp((sbyte)Module1.LanguageFalg);
+			proItemDisp();
+			textBox1_TextChanged(sender, e);
+			Control[] controls = ResizeControls();
+			initSizes = new Size[controls.Length];
+			initLocations = new Point[controls.Length];
+			for (int i = 0; i < controls.Length; i++)
+			{
+				initSizes[i] = controls[i].Size;
+				initLocations[i] = controls[i].Location;
+			}
+			Module1.init_formResize = 1;
+			usbConnTimer1.Enabled = true;
+			timer1.Enabled = true;
+		}
+
+		private void RestoreInitFormValue()
+		{
+			Control[] controls = ResizeControls();
+			for (int i = 0; i < controls.Length; i++)
+			{
+				controls[i].Location = initLocations[i];
+				controls[i].Size = initSizes[i];
+			}
+		}
+
+		private void proItemDisp()
+		{
+			CheckBox[] boxes = { checkBox1, checkBox2, checkBox3, checkBox4, checkBox5 };
+			string[] english = { "Erase", "Blank", "Program", "Verify", "WritConfig" };
+			string[] chinese = { "擦除", "查空", "编程", "校验", "写配置" };
+			for (int i = 0; i < 5; i++)
+			{
+				boxes[i].Text = Module1.LanguageFalg == 0 ? english[i] : chinese[i];
+				boxes[i].Checked = Module1.proItem[i] != 0;
+			}
+		}
+
+		private void checkBox1_CheckedChanged(object sender, EventArgs e)
+		{
+			Module1.proItem[0] = checkBox1.Checked ? 1 : 0;
+		}
+
+		private void checkBox2_CheckedChanged(object sender, EventArgs e)
+		{
+			Module1.proItem[1] = checkBox2.Checked ? 1 : 0;
+		}
+
+		private void checkBox3_CheckedChanged(object sender, EventArgs e)
+		{
+			Module1.proItem[2] = checkBox3.Checked ? 1 : 0;
+		}
+
+		private void checkBox4_CheckedChanged(object sender, EventArgs e)
+		{
+			Module1.proItem[3] = checkBox4.Checked ? 1 : 0;
+		}
+
+		private void checkBox5_CheckedChanged(object sender, EventArgs e)
+		{
+			Module1.proItem[4] = checkBox5.Checked ? 1 : 0;
+		}
+
+		private void richTextBox1_DoubleClick(object sender, EventArgs e)
+		{
+			richTextBox1.Clear();
+		}
+
+		// Filled by the other open issues.
+		private void OpenfileBinHex() { }
+		private void SavefileBinHex() { }
+		private void userDataCheckSum() { }
+		private void selDevice() { }
+		private void usbConnTimer1_Tick(object sender, EventArgs e) { }
+		private void timer1_Tick(object sender, EventArgs e) { }
+		private void timer2_Tick(object sender, EventArgs e) { }
+		private bool usbConnectSTA() { return false; }
+		private int readPinsSTA() { return 3; }
+		private int devIDstatus() { return 1; }
+		private void bReadPins_Click(object sender, EventArgs e) { }
+		private void manualErase() { }
+		private void manualBlank() { }
+		private void manualProgram() { }
+		private void manualVerify() { }
+		private void manualWritConfig() { }
+		private void manualReadChip() { }
+		private void manualReadConfig() { }
+		private void manualReadID() { }
+		private void autopro() { }
+		private void CoreErase() { }
+		private void CoreWrite() { }
+		private void readsCoreToolStripMenuItem_Click(object sender, EventArgs e) { }
+		private void eraseCoreWorkToolStripMenuItem_Click(object sender, EventArgs e) { }
+		private void readsCoreWorkToolStripMenuItem_Click(object sender, EventArgs e) { }
+		private void writeCoreWorkToolStripMenuItem_Click(object sender, EventArgs e) { }
+		private void UserdataErase() { }
+		private void UserdataRead() { }
+		private void UserdataWrit() { }
+		private void downloadCore() { }
+		private void SerialNumberSettingToolStripMenuItem_Click(object sender, EventArgs e) { }
 	}
 }

@@ -289,5 +289,14 @@ namespace flpro
 				container.Dispose();
 			}
 		}
+
+		private void OperOptions_Load(object sender, EventArgs e) { }
+		private void OperOptions_FormClosed(object sender, FormClosedEventArgs e) { }
+		private void checkSPK_CheckedChanged(object sender, EventArgs e) { }
+		private void checkClearBuff_CheckedChanged(object sender, EventArgs e) { }
+		private void checkDevPins_CheckedChanged(object sender, EventArgs e) { }
+		private void checkDevId_CheckedChanged(object sender, EventArgs e) { }
+		private void comboDevId_TextChanged(object sender, EventArgs e) { }
+		private void comboBox1_TextChanged(object sender, EventArgs e) { }
 	}
 }

@@ -26,5 +26,13 @@ namespace flpro
 		private int ascii_col;
 
 		private int data_col;
+
+		private void bufEdit_Load(object sender, System.EventArgs e) { }
+		private void Test() { }
+		private void DispAsciiCurrentAddr(int TotalLine, int currLine, int column) { }
+		private void vScrollBar1_ValueChanged(object sender, System.EventArgs e) { }
+		private void richTextData_TextChanged(object sender, System.EventArgs e) { }
+		private void richTextData_MouseWheel(object sender, MouseEventArgs e) { }
+		private void toolbFill_Click(object sender, System.EventArgs e) { }
 	}
 }

@@ -749,5 +749,15 @@ namespace flpro
 		{
 		}
 
+		private void devSelA_Load(object sender, EventArgs e) { }
+		private void loadAdisp() { }
+		private void DisplayDevice() { }
+		private void listDev_Click(object sender, EventArgs e) { }
+		private void radioALL_Click(object sender, EventArgs e) { }
+		private void radioSPI_Click(object sender, EventArgs e) { }
+		private void radioQuad_Click(object sender, EventArgs e) { }
+		private void radioI2C_Click(object sender, EventArgs e) { }
+		private void radioMicro_Click(object sender, EventArgs e) { }
+		private void radioMcu_Click(object sender, EventArgs e) { }
 	}
 }

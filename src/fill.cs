@@ -142,5 +142,7 @@ namespace flpro
 			Module1.DevSelupPower = 2;
 			this.Close();
 		}
+
+		private void OK_Click(object sender, EventArgs e) { }
 	}
 }

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace flpro
+{
+	public class SetConfig : Form
+	{
+	}
+}
