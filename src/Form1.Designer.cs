@@ -1726,7 +1726,7 @@ namespace flpro
 			}
 		}
 
-		private string RetAdapter(string str)
+		internal static string RetAdapter(string str)
 		{
 			int num = 0;
 			checked
