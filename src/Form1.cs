@@ -528,37 +528,698 @@ namespace flpro
 			richTextBox1.Clear();
 		}
 
-		// Filled by the other open issues.
-		private void OpenfileBinHex() { }
-		private void SavefileBinHex() { }
-		private void userDataCheckSum() { }
-		private void selDevice() { }
-		private void usbConnTimer1_Tick(object sender, EventArgs e) { }
-		private void timer1_Tick(object sender, EventArgs e) { }
-		private void timer2_Tick(object sender, EventArgs e) { }
-		private bool usbConnectSTA() { return false; }
-		private int readPinsSTA() { return 3; }
-		private int devIDstatus() { return 1; }
-		private void bReadPins_Click(object sender, EventArgs e) { }
-		private void manualErase() { }
-		private void manualBlank() { }
-		private void manualProgram() { }
-		private void manualVerify() { }
-		private void manualWritConfig() { }
-		private void manualReadChip() { }
-		private void manualReadConfig() { }
-		private void manualReadID() { }
-		private void autopro() { }
-		private void CoreErase() { }
-		private void CoreWrite() { }
-		private void readsCoreToolStripMenuItem_Click(object sender, EventArgs e) { }
-		private void eraseCoreWorkToolStripMenuItem_Click(object sender, EventArgs e) { }
-		private void readsCoreWorkToolStripMenuItem_Click(object sender, EventArgs e) { }
-		private void writeCoreWorkToolStripMenuItem_Click(object sender, EventArgs e) { }
-		private void UserdataErase() { }
-		private void UserdataRead() { }
-		private void UserdataWrit() { }
-		private void downloadCore() { }
-		private void SerialNumberSettingToolStripMenuItem_Click(object sender, EventArgs e) { }
+		private void OpenfileBinHex()
+		{
+			openFileDialog1.FileName = "";
+			openFileDialog1.Filter = "BIN/HEX (*.bin;*.hex)|*.bin;*.hex|All (*.*)|*.*";
+			if (openFileDialog1.ShowDialog() == DialogResult.OK)
+			{
+				LoadDataFile(openFileDialog1.FileName);
+			}
+		}
+
+		/// <summary>
+		/// Makes the buffer blank and fills it from a BIN file (from address 0) or an Intel HEX
+		/// file (by its records). A fault is reported in the log and loading stops there.
+		/// </summary>
+		private bool LoadDataFile(string FileName)
+		{
+			Module1.buff = Module1.NewBuff(Module1.buff.Length);
+			textDatafile.Text = "";
+			textFileSum.Text = "";
+			Module1.DataFileName = "";
+			uint fileSum = 0;
+			string error = null;
+			if (FileName.EndsWith(".hex", StringComparison.OrdinalIgnoreCase))
+			{
+				error = LoadHex(FileName, ref fileSum);
+			}
+			else
+			{
+				byte[] data = global::System.IO.File.ReadAllBytes(FileName);
+				int len = Math.Min(data.Length, Module1.buff.Length);
+				Array.Copy(data, Module1.buff, len);
+				for (int i = 0; i < len; i++)
+				{
+					fileSum += data[i];
+				}
+				if (data.Length > len)
+				{
+					error = (Module1.LanguageFalg == 0 ? "Data past the buffer end at address " : "数据超出缓冲区, 地址 ") + Module1.decToHex(len);
+				}
+			}
+			userDataCheckSum();
+			if (error != null)
+			{
+				this.rich_msg_ng((Module1.LanguageFalg == 0 ? "Load file failed: " : "加载文件失败: ") + FileName);
+				this.rich_msg_ng(error);
+				return false;
+			}
+			textDatafile.Text = FileName;
+			textFileSum.Text = Module1.decToHex((int)fileSum);
+			Module1.DataFileName = FileName;
+			this.rich_msg_ok((Module1.LanguageFalg == 0 ? "Load file OK: " : "加载文件成功: ") + FileName);
+			return true;
+		}
+
+		/// <summary>Reads the records of an Intel HEX file into the buffer; returns the fault, or null.</summary>
+		private string LoadHex(string FileName, ref uint fileSum)
+		{
+			string[] lines = global::System.IO.File.ReadAllLines(FileName);
+			int baseAddr = 0;
+			for (int n = 0; n < lines.Length; n++)
+			{
+				string line = lines[n].Trim();
+				string where = (Module1.LanguageFalg == 0 ? "Line " : "行 ") + (n + 1).ToString() + ": ";
+				if (line == "")
+				{
+					continue;
+				}
+				byte[] rec = new byte[(line.Length - 1) / 2];
+				bool hex = line[0] == ':' && line.Length % 2 == 1 && line.Length >= 11;
+				for (int i = 0; hex && i < rec.Length; i++)
+				{
+					hex = byte.TryParse(line.Substring(1 + i * 2, 2), global::System.Globalization.NumberStyles.HexNumber, null, out rec[i]);
+				}
+				if (!hex || rec.Length != rec[0] + 5)
+				{
+					return where + (Module1.LanguageFalg == 0 ? "not a HEX record" : "不是HEX记录");
+				}
+				byte sum = 0;
+				foreach (byte b in rec)
+				{
+					sum += b;
+				}
+				if (sum != 0)
+				{
+					return where + (Module1.LanguageFalg == 0 ? "checksum error" : "校验和错误");
+				}
+				int addr = rec[1] << 8 | rec[2];
+				switch (rec[3])
+				{
+				case 0:
+					for (int i = 0; i < rec[0]; i++)
+					{
+						if (baseAddr + addr + i >= Module1.buff.Length)
+						{
+							return where + (Module1.LanguageFalg == 0 ? "data past the buffer end at address " : "数据超出缓冲区, 地址 ") + Module1.decToHex(baseAddr + addr + i);
+						}
+						Module1.buff[baseAddr + addr + i] = rec[4 + i];
+						fileSum += rec[4 + i];
+					}
+					break;
+				case 1:
+					return null;
+				case 2:
+					baseAddr = (rec[4] << 8 | rec[5]) << 4;
+					break;
+				case 4:
+					baseAddr = (rec[4] << 8 | rec[5]) << 16;
+					break;
+				}
+			}
+			return null;
+		}
+
+		private void SavefileBinHex()
+		{
+			saveFileDialog1.FileName = "";
+			saveFileDialog1.Filter = "BIN (*.bin)|*.bin|HEX (*.hex)|*.hex";
+			if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+			{
+				SaveDataFile(saveFileDialog1.FileName);
+			}
+		}
+
+		/// <summary>Writes the whole buffer: Intel HEX when the name ends in .hex, else BIN.</summary>
+		private void SaveDataFile(string FileName)
+		{
+			if (!FileName.EndsWith(".hex", StringComparison.OrdinalIgnoreCase))
+			{
+				global::System.IO.File.WriteAllBytes(FileName, Module1.buff);
+			}
+			else
+			{
+				var text = new global::System.Text.StringBuilder();
+				for (int addr = 0; addr < Module1.buff.Length; addr += 16)
+				{
+					if (addr % 0x10000 == 0)
+					{
+						text.Append(HexRecord(0, 4, new byte[] { (byte)(addr >> 24), (byte)(addr >> 16) }, 0, 2));
+					}
+					text.Append(HexRecord(addr & 0xFFFF, 0, Module1.buff, addr, Math.Min(16, Module1.buff.Length - addr)));
+				}
+				text.Append(HexRecord(0, 1, Module1.buff, 0, 0));
+				global::System.IO.File.WriteAllText(FileName, text.ToString());
+			}
+			this.rich_msg_ok((Module1.LanguageFalg == 0 ? "Save file OK: " : "保存文件成功: ") + FileName);
+		}
+
+		private static string HexRecord(int addr, int type, byte[] data, int off, int len)
+		{
+			byte[] rec = new byte[len + 4];
+			rec[0] = (byte)len;
+			rec[1] = (byte)(addr >> 8);
+			rec[2] = (byte)addr;
+			rec[3] = (byte)type;
+			Array.Copy(data, off, rec, 4, len);
+			byte sum = 0;
+			foreach (byte b in rec)
+			{
+				sum += b;
+			}
+			return ":" + BitConverter.ToString(rec).Replace("-", "") + ((byte)(0 - sum)).ToString("X2") + "\r\n";
+		}
+
+		private void userDataCheckSum()
+		{
+			textBuffSum.Text = Module1.decToHex((int)Module1.BuffCheckSum());
+		}
+
+		private void selDevice()
+		{
+			Module1.devSelButton = 0;
+			devSelA devSelA = new devSelA();
+			devSelA.Text = "device select";
+			devSelA.ShowDialog();
+			if (Module1.devSelButton == 1 && Module1.newCurrDevIndex >= 0)
+			{
+				Module1.SelectDevice(Module1.newCurrDevIndex);
+				DeviceChanged();
+			}
+		}
+
+		// The device the main window shows, -1 for none.
+		private int dispDevIndex = -1;
+
+		/// <summary>Shows the selected device, the buffer checksum that follows its size, and logs it.</summary>
+		private void DeviceChanged()
+		{
+			DevInfo dev = Module1.CurrDev;
+			dispDevIndex = Module1.CurrDevIndex;
+			labType.Text = dev.Name;
+			labManuf.Text = dev.Manuf;
+			labSize.Text = dev.Size >= 0x20000 ? (dev.Size / 0x20000).ToString() + "Mbit" : (dev.Size * 8 / 1024).ToString() + "Kbit";
+			labAdap.Text = RetAdapter(dev.Name);
+			label3.Text = dev.Volt + "V";
+			userDataCheckSum();
+			this.rich_msg_ok((Module1.LanguageFalg == 0 ? "Select device: " : "选择芯片: ") + dev.Manuf + " " + dev.Name);
+		}
+
+		private void timer1_Tick(object sender, EventArgs e)
+		{
+			if (manualProTimerStart != 0 || Module1.AutoProTimerStart != 0)
+			{
+				toolStripStatusLabel5.Text = "TIME: " + Module1.Get_time_end() + " sec";
+			}
+			if (Module1.CurrDevIndex != dispDevIndex)
+			{
+				DeviceChanged();
+			}
+		}
+
+		private void usbConnTimer1_Tick(object sender, EventArgs e)
+		{
+			// newUsbFlag: 0 not known yet, 1 connected, 2 not connected.
+			int state = UsbProgrammer.Connected ? 1 : 2;
+			if (state == newUsbFlag)
+			{
+				return;
+			}
+			if (state == 1)
+			{
+				UsbConnentOK();
+				this.rich_msg_ok(Module1.LanguageFalg == 0 ? "Programmer connected" : "编程器已连接");
+			}
+			else
+			{
+				UsbConnentFail();
+				this.rich_msg_ng(Module1.LanguageFalg == 0 ? "Programmer not connected" : "编程器未连接");
+			}
+			newUsbFlag = state;
+		}
+
+		private bool usbConnectSTA()
+		{
+			if (UsbProgrammer.Connected)
+			{
+				return true;
+			}
+			MsgBox(Module1.LanguageFalg == 0 ? "The programmer is not connected!" : "编程器未连接！");
+			return false;
+		}
+
+		/// <summary>
+		/// The pins check before an operation: 0 when every pin is OK or the check is off, 3 when
+		/// there is no programmer or no device selected, 1 on a contact fault.
+		/// </summary>
+		private int readPinsSTA()
+		{
+			if (!usbConnectSTA())
+			{
+				return 3;
+			}
+			if (Module1.CurrDev == null)
+			{
+				MsgBox(Module1.LanguageFalg == 0 ? "Please select a device first!" : "请先选择芯片！");
+				return 3;
+			}
+			if (Module1.PinsCheckFalg == 0)
+			{
+				return 0;
+			}
+			Module1.PinsSta = UsbProgrammer.ReadPins(Module1.CurrDev.Pins);
+			if (Array.TrueForAll(Module1.PinsSta, b => b == 0))
+			{
+				return 0;
+			}
+			this.rich_msg_ng(Module1.LanguageFalg == 0 ? "Pins contact error!" : "引脚接触不良！");
+			return 1;
+		}
+
+		private void bReadPins_Click(object sender, EventArgs e)
+		{
+			int pinsCheck = Module1.PinsCheckFalg;
+			Module1.PinsCheckFalg = 1;
+			int num = readPinsSTA();
+			Module1.PinsCheckFalg = pinsCheck;
+			if (num == 0)
+			{
+				this.rich_msg_ok(Module1.LanguageFalg == 0 ? "Pins contact OK" : "引脚接触良好");
+			}
+			if (num != 3)
+			{
+				rPins rPins = new rPins();
+				rPins.Text = "ReadPins Status";
+				rPins.ShowDialog();
+			}
+		}
+
+		private static string IdText(byte[] id)
+		{
+			return BitConverter.ToString(id).Replace("-", "");
+		}
+
+		/// <summary>
+		/// The chip-ID check: 0 to go on, 1 to stop. With the option on, a wrong ID asks, aborts or
+		/// continues as the option says; a device without an ID skips it.
+		/// </summary>
+		private int devIDstatus()
+		{
+			DevInfo dev = Module1.CurrDev;
+			if (Module1.DevIdCheckFalg == 0 || dev.ID == "")
+			{
+				return 0;
+			}
+			string id = IdText(UsbProgrammer.ReadId());
+			if (id == dev.ID)
+			{
+				return 0;
+			}
+			string text = Module1.LanguageFalg == 0 ? "Device ID error: read " + id + ", " + dev.Name + " has " + dev.ID : "芯片ID错误: 读到 " + id + ", " + dev.Name + " 应为 " + dev.ID;
+			this.rich_msg_ng(text);
+			if (Module1.DevIdErrorSel == 2)
+			{
+				return 0;
+			}
+			if (Module1.DevIdErrorSel == 0 && MessageBox.Show(text + (Module1.LanguageFalg == 0 ? "\nContinue?" : "\n继续操作？"), "ID", MessageBoxButtons.YesNo) == DialogResult.Yes)
+			{
+				return 0;
+			}
+			return 1;
+		}
+
+		/// <summary>
+		/// Runs one chip operation and logs its success or failure (a programmer or socket fault is
+		/// a failure); by hand, also its time (an auto run is timed as a whole).
+		/// </summary>
+		private bool ChipOper(string nameEn, string nameCn, Func<bool> oper)
+		{
+			if (Module1.AutoProTimerStart == 0)
+			{
+				Module1.Get_time_start();
+			}
+			bool ok;
+			try
+			{
+				ok = oper();
+			}
+			catch (global::System.IO.IOException ex)
+			{
+				this.rich_msg_ng(ex.Message);
+				ok = false;
+			}
+			if (ok)
+			{
+				this.rich_msg_ok(Module1.LanguageFalg == 0 ? nameEn + " OK" : nameCn + "成功");
+			}
+			else
+			{
+				this.rich_msg_ng(Module1.LanguageFalg == 0 ? nameEn + " Fail" : nameCn + "失败");
+			}
+			if (Module1.AutoProTimerStart == 0)
+			{
+				this.rich_timer_ng("TIME: " + Module1.Get_time_end());
+			}
+			return ok;
+		}
+
+		private void ProgressDisp(int done, int total)
+		{
+			toolStripProgressBar1.Value = (int)(100L * done / Math.Max(total, 1));
+			timer1_Tick(null, EventArgs.Empty);
+			statusStrip1.Refresh();
+		}
+
+		private const int ChipBlock = 0x10000;
+
+		/// <summary>The first address from addr where the chip differs from data (blank: 0xFF), or -1.</summary>
+		private int ChipCompare(byte[] data)
+		{
+			int size = Module1.CurrDev.Size;
+			byte[] block = new byte[ChipBlock];
+			for (int addr = 0; addr < size; addr += ChipBlock)
+			{
+				int len = Math.Min(ChipBlock, size - addr);
+				UsbProgrammer.Read(addr, block, 0, len);
+				ProgressDisp(addr + len, size);
+				for (int i = 0; i < len; i++)
+				{
+					if (block[i] != (data == null ? 0xFF : data[addr + i]))
+					{
+						return addr + i;
+					}
+				}
+			}
+			return -1;
+		}
+
+		private bool manualErase()
+		{
+			return ChipOper("Erase", "擦除", () =>
+			{
+				if (Module1.EraseOption == 1 && ChipCompare(null) < 0)
+				{
+					this.rich_msg_ok(Module1.LanguageFalg == 0 ? "The chip is blank: no erase needed" : "芯片为空, 无需擦除");
+					return true;
+				}
+				UsbProgrammer.Erase();
+				return true;
+			});
+		}
+
+		private bool manualBlank()
+		{
+			return ChipOper("Blank Check", "查空", () =>
+			{
+				int addr = ChipCompare(null);
+				if (addr >= 0)
+				{
+					this.rich_msg_ng((Module1.LanguageFalg == 0 ? "Not blank at address " : "非空地址 ") + Module1.decToHex(addr));
+				}
+				return addr < 0;
+			});
+		}
+
+		private bool manualProgram()
+		{
+			return ChipOper("Program", "编程", () =>
+			{
+				if (Module1.SerialFalg != 0)
+				{
+					if (Module1.SerialAddr + 4 > Module1.buff.Length)
+					{
+						this.rich_msg_ng((Module1.LanguageFalg == 0 ? "Serial number address past the buffer end: " : "滚动码地址超出缓冲区: ") + Module1.decToHex(Module1.SerialAddr));
+						return false;
+					}
+					for (int i = 0; i < 4; i++)
+					{
+						Module1.buff[Module1.SerialAddr + i] = (byte)(Module1.SerialValue >> 8 * i);
+					}
+					userDataCheckSum();
+					this.rich_msg_ok((Module1.LanguageFalg == 0 ? "Serial number: " : "滚动码: ") + Module1.decToHex((int)Module1.SerialValue));
+				}
+				int size = Module1.CurrDev.Size;
+				for (int addr = 0; addr < size; addr += ChipBlock)
+				{
+					UsbProgrammer.Write(addr, Module1.buff, addr, Math.Min(ChipBlock, size - addr));
+					ProgressDisp(addr + ChipBlock, size);
+				}
+				Module1.SerialValue += Module1.SerialFalg != 0 ? Module1.SerialStep : 0;
+				return true;
+			});
+		}
+
+		private bool manualVerify()
+		{
+			return ChipOper("Verify", "校验", () =>
+			{
+				int addr = ChipCompare(Module1.buff);
+				if (addr >= 0)
+				{
+					byte[] b = new byte[1];
+					UsbProgrammer.Read(addr, b, 0, 1);
+					this.rich_msg_ng((Module1.LanguageFalg == 0 ? "Verify error at address " : "校验错误地址 ") + Module1.decToHex(addr) + ": " + b[0].ToString("X2") + " / " + Module1.buff[addr].ToString("X2"));
+				}
+				return addr < 0;
+			});
+		}
+
+		private bool manualWritConfig()
+		{
+			return ChipOper("Write Config", "写配置", () =>
+			{
+				UsbProgrammer.WriteStatus(Module1.ConfigValue);
+				this.rich_msg_ok("SR: " + Module1.ConfigValue.ToString("X2"));
+				return true;
+			});
+		}
+
+		private void manualReadConfig()
+		{
+			ChipOper("Read Config", "读配置", () =>
+			{
+				Module1.ConfigValue = UsbProgrammer.ReadStatus();
+				this.rich_msg_ok("SR: " + Module1.ConfigValue.ToString("X2"));
+				return true;
+			});
+		}
+
+		private void manualReadChip()
+		{
+			ChipOper("Read Chip", "读芯片", () =>
+			{
+				int size = Module1.CurrDev.Size;
+				for (int addr = 0; addr < size; addr += ChipBlock)
+				{
+					UsbProgrammer.Read(addr, Module1.buff, addr, Math.Min(ChipBlock, size - addr));
+					ProgressDisp(addr + ChipBlock, size);
+				}
+				userDataCheckSum();
+				return true;
+			});
+		}
+
+		private void manualReadID()
+		{
+			ChipOper("Read ID", "读ID", () =>
+			{
+				string id = IdText(UsbProgrammer.ReadId());
+				this.rich_msg_ok("ID: " + id);
+				if (id == Module1.CurrDev.ID)
+				{
+					this.rich_msg_ok((Module1.LanguageFalg == 0 ? "The ID fits " : "ID符合 ") + Module1.CurrDev.Name);
+					return true;
+				}
+				this.rich_msg_ng((Module1.LanguageFalg == 0 ? "The ID does not fit " : "ID不符合 ") + Module1.CurrDev.Name + " (" + Module1.CurrDev.ID + ")");
+				return false;
+			});
+		}
+
+		/// <summary>
+		/// The checked auto items in order, stopping at the first failure; counts the run in
+		/// textSuccess or textFail.
+		/// </summary>
+		private void autopro()
+		{
+			Func<bool>[] items = { manualErase, manualBlank, manualProgram, manualVerify, manualWritConfig };
+			Module1.Get_time_start();
+			bool ok = devIDstatus() == 0;
+			for (int i = 0; ok && i < items.Length; i++)
+			{
+				ok = Module1.proItem[i] == 0 || items[i]();
+			}
+			TextBox count = ok ? textSuccess : textFail;
+			count.Text = (int.Parse(count.Text) + 1).ToString("00000");
+			if (ok)
+			{
+				this.rich_msg_ok(Module1.LanguageFalg == 0 ? "Auto Program OK" : "自动烧录成功");
+			}
+			else
+			{
+				this.rich_msg_ng(Module1.LanguageFalg == 0 ? "Auto Program Fail" : "自动烧录失败");
+			}
+			if (Module1.SoundFalg != 0)
+			{
+				global::System.Media.SystemSounds.Beep.Play();
+			}
+		}
+
+		/// <summary>
+		/// Mass production: a chip put in the socket (all pins in contact) is programmed once by
+		/// autopro; the next waits until it is taken out.
+		/// </summary>
+		private void timer2_Tick(object sender, EventArgs e)
+		{
+			if (Module1.proMass != 1 || !UsbProgrammer.Connected || Module1.CurrDev == null)
+			{
+				return;
+			}
+			bool withIC = Array.TrueForAll(UsbProgrammer.ReadPins(Module1.CurrDev.Pins), b => b == 0);
+			if (!withIC)
+			{
+				Module1.proMassWithIC = 0;
+			}
+			else if (Module1.proMassWithIC == 0)
+			{
+				Module1.proMassWithIC = 1;
+				timer2.Enabled = false;
+				Module1.AutoProTimerStart = 1;
+				autopro();
+				Module1.AutoProTimerStart = 0;
+				this.rich_timer_ng("TIME: " + Module1.Get_time_end());
+				timer2.Enabled = Module1.proMass == 1;
+			}
+		}
+
+		/// <summary>Size and checksum of data read from or written to the programmer, in the log.</summary>
+		private void AreaInfo(string area, byte[] data)
+		{
+			uint sum = 0;
+			foreach (byte b in data)
+			{
+				sum += b;
+			}
+			this.rich_msg_ok(area + (Module1.LanguageFalg == 0 ? ": size " : ": 大小 ") + data.Length.ToString() + (Module1.LanguageFalg == 0 ? " bytes, checksum " : " 字节, 累加和 ") + Module1.decToHex((int)sum));
+		}
+
+		/// <summary>One job on the programmer's storage, logged as a success or a failure.</summary>
+		private void AreaOper(string nameEn, string nameCn, Action oper)
+		{
+			if (!usbConnectSTA())
+			{
+				return;
+			}
+			try
+			{
+				oper();
+				this.rich_msg_ok(Module1.LanguageFalg == 0 ? nameEn + " OK" : nameCn + "成功");
+			}
+			catch (global::System.IO.IOException ex)
+			{
+				this.rich_msg_ng(ex.Message);
+				this.rich_msg_ng(Module1.LanguageFalg == 0 ? nameEn + " Fail" : nameCn + "失败");
+			}
+		}
+
+		private void CoreErase()
+		{
+			AreaOper("Erase Core", "擦除固件", () => UsbProgrammer.EraseArea("core"));
+		}
+
+		private void readsCoreToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			AreaOper("Read Core", "读固件", () => AreaInfo("Core", UsbProgrammer.ReadArea("core")));
+		}
+
+		/// <summary>Writes a core file the user chooses to the programmer's core area.</summary>
+		private void CoreWrite()
+		{
+			openFileDialog1.FileName = "";
+			openFileDialog1.Filter = "Core (*.bin)|*.bin|All (*.*)|*.*";
+			if (openFileDialog1.ShowDialog() == DialogResult.OK)
+			{
+				WriteCoreFile(openFileDialog1.FileName);
+			}
+		}
+
+		private void WriteCoreFile(string FileName)
+		{
+			AreaOper("Write Core", "写固件", () =>
+			{
+				byte[] data = global::System.IO.File.ReadAllBytes(FileName);
+				UsbProgrammer.WriteArea("core", data);
+				AreaInfo(FileName, data);
+			});
+		}
+
+		private void downloadCore()
+		{
+			Module1.Get_time_start();
+			CoreWrite();
+			this.rich_timer_ng("TIME: " + Module1.Get_time_end());
+		}
+
+		private void eraseCoreWorkToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			AreaOper("Erase Core Work", "擦除工作数据", () => UsbProgrammer.EraseArea("work"));
+		}
+
+		private void readsCoreWorkToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			AreaOper("Read Core Work", "读工作数据", () =>
+			{
+				byte[] data = UsbProgrammer.ReadArea("work");
+				AreaInfo("Core Work", data);
+				foreach (string line in global::System.Text.Encoding.UTF8.GetString(data).Split('\n'))
+				{
+					this.rich_msg_ok(line);
+				}
+			});
+		}
+
+		private void writeCoreWorkToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			AreaOper("Write Core Work", "写工作数据", () =>
+			{
+				Module1.SaveWorkDataToCoreBuff();
+				UsbProgrammer.WriteArea("work", Module1.CoreWorkBuff);
+				AreaInfo("Core Work", Module1.CoreWorkBuff);
+			});
+		}
+
+		private void UserdataErase()
+		{
+			AreaOper("Erase User Data", "擦除用户数据", () => UsbProgrammer.EraseArea("user"));
+		}
+
+		/// <summary>The user area into the data buffer, from address 0.</summary>
+		private void UserdataRead()
+		{
+			AreaOper("Read User Data", "读用户数据", () =>
+			{
+				byte[] data = UsbProgrammer.ReadArea("user");
+				AreaInfo("User Data", data);
+				Array.Copy(data, Module1.buff, Math.Min(data.Length, Module1.buff.Length));
+				userDataCheckSum();
+			});
+		}
+
+		private void UserdataWrit()
+		{
+			AreaOper("Write User Data", "写用户数据", () =>
+			{
+				UsbProgrammer.WriteArea("user", Module1.buff);
+				AreaInfo("User Data", Module1.buff);
+			});
+		}
+
+		private void SerialNumberSettingToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			SerialNumber serialNumber = new SerialNumber();
+			serialNumber.Text = "Serial Number Setting";
+			serialNumber.ShowDialog();
+			Module1.SaveWorkDataToCoreBuff();
+		}
 	}
 }

@@ -255,8 +255,19 @@ namespace flpro
 			return (form != null && form.WindowState == FormWindowState.Maximized) ? 1 : 0;
 		}
 
+		/// <summary>
+		/// Packs the work data (selected device, options, config value, auto items, serial number)
+		/// into CoreWorkBuff, one "name=value" text line each.
+		/// </summary>
 		public static void SaveWorkDataToCoreBuff()
 		{
+			DevInfo dev = CurrDev;
+			string text = "Device=" + (dev == null ? "" : dev.Manuf + " " + dev.Name)
+				+ "\nSound=" + SoundFalg + "\nClearBuff=" + ClearBuffFalg + "\nPinsCheck=" + PinsCheckFalg
+				+ "\nDevIdCheck=" + DevIdCheckFalg + "\nDevIdError=" + DevIdErrorSel + "\nEraseOption=" + EraseOption
+				+ "\nConfig=" + ConfigValue.ToString("X2") + "\nAutoItems=" + string.Join("", proItem)
+				+ "\nSerial=" + SerialFalg + "," + SerialAddr.ToString("X") + "," + SerialValue.ToString("X") + "," + SerialStep;
+			CoreWorkBuff = Encoding.UTF8.GetBytes(text);
 		}
 	}
 }

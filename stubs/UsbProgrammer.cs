@@ -66,37 +66,55 @@ namespace flpro
 
 		public static void Erase()
 		{
-			File.WriteAllBytes(FilePath("chip.bin"), new byte[0]);
+			// Truncate: with no chip in the socket this throws FileNotFoundException.
+			new FileStream(FilePath("chip.bin"), FileMode.Truncate).Dispose();
 		}
 
 		public static void Read(int addr, byte[] buf, int off, int len)
 		{
-			byte[] chip = File.ReadAllBytes(FilePath("chip.bin"));
-			for (int i = 0; i < len; i++)
+			using (FileStream file = new FileStream(FilePath("chip.bin"), FileMode.Open, FileAccess.Read))
 			{
-				buf[off + i] = addr + i < chip.Length ? chip[addr + i] : (byte)0xFF;
+				int got = 0;
+				if (addr < file.Length)
+				{
+					file.Position = addr;
+					int n;
+					while (got < len && (n = file.Read(buf, off + got, len - got)) > 0)
+					{
+						got += n;
+					}
+				}
+				for (int i = got; i < len; i++)
+				{
+					buf[off + i] = 0xFF;
+				}
 			}
 		}
 
 		/// <summary>Programs as flash does: new = old AND data.</summary>
 		public static void Write(int addr, byte[] buf, int off, int len)
 		{
-			string path = FilePath("chip.bin");
-			byte[] chip = File.ReadAllBytes(path);
-			if (chip.Length < addr + len)
+			byte[] old = new byte[len];
+			Read(addr, old, 0, len);
+			using (FileStream file = new FileStream(FilePath("chip.bin"), FileMode.Open, FileAccess.Write))
 			{
-				int old = chip.Length;
-				Array.Resize(ref chip, addr + len);
-				for (int i = old; i < chip.Length; i++)
+				if (file.Length < addr)
 				{
-					chip[i] = 0xFF;
+					file.Position = file.Length;
+					byte[] blank = new byte[addr - file.Length];
+					for (int i = 0; i < blank.Length; i++)
+					{
+						blank[i] = 0xFF;
+					}
+					file.Write(blank, 0, blank.Length);
 				}
+				for (int i = 0; i < len; i++)
+				{
+					old[i] &= buf[off + i];
+				}
+				file.Position = addr;
+				file.Write(old, 0, len);
 			}
-			for (int i = 0; i < len; i++)
-			{
-				chip[addr + i] &= buf[off + i];
-			}
-			File.WriteAllBytes(path, chip);
 		}
 
 		public static byte ReadStatus()
