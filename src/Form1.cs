@@ -886,7 +886,7 @@ namespace flpro
 
 		private void ProgressDisp(int done, int total)
 		{
-			toolStripProgressBar1.Value = (int)(100L * done / Math.Max(total, 1));
+			toolStripProgressBar1.Value = (int)(100L * Math.Min(done, total) / Math.Max(total, 1));
 			timer1_Tick(null, EventArgs.Empty);
 			statusStrip1.Refresh();
 		}
