@@ -471,6 +471,9 @@ namespace flpro
 				initSizes[i] = controls[i].Size;
 				initLocations[i] = controls[i].Location;
 			}
+			// Mono lays docked controls out against an auto-sized form's preferred size, so the
+			// status strip would not follow a maximised window.
+			AutoSize = false;
 			Module1.init_formResize = 1;
 			usbConnTimer1.Enabled = true;
 			timer1.Enabled = true;

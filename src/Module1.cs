@@ -249,10 +249,19 @@ namespace flpro
 			return (form != null && form.WindowState == FormWindowState.Minimized) ? 1 : 0;
 		}
 
+		/// <summary>
+		/// Mono does not always report a window maximised by the window manager, so a window that
+		/// covers the screen's working area counts as maximised too.
+		/// </summary>
 		public static int IsZoomed(IntPtr hWnd)
 		{
 			Form form = Control.FromHandle(hWnd) as Form;
-			return (form != null && form.WindowState == FormWindowState.Maximized) ? 1 : 0;
+			if (form == null)
+			{
+				return 0;
+			}
+			System.Drawing.Rectangle area = Screen.FromHandle(hWnd).WorkingArea;
+			return (form.WindowState == FormWindowState.Maximized || (form.Width >= area.Width && form.Height >= area.Height)) ? 1 : 0;
 		}
 
 		/// <summary>

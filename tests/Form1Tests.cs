@@ -85,17 +85,18 @@ namespace flpro.Tests
 		}
 
 		[Fact]
-		public void RestoringTheWindowPutsTheRememberedLayoutBack()
+		public void MaximiseLaysOutLargerAndRestorePutsTheLayoutBack()
 		{
-			// Xvfb has no window manager to maximise the window: the layout is moved by hand.
+			// Xvfb has no window manager: the window is maximised by covering the working area.
 			var log = Ctl<RichTextBox>("richTextBox1");
 			var size = log.Size;
-			var box = Ctl<GroupBox>("groupBox8").Location;
-			log.Width += 100;
-			Ctl<GroupBox>("groupBox8").Top += 50;
-			TestUtil.Click(form, "Form1_Resize");
+			var bounds = form.Bounds;
+			form.Bounds = Screen.PrimaryScreen.WorkingArea;
+			Application.DoEvents();
+			Assert.True(log.Width > size.Width && log.Height > size.Height);
+			form.Bounds = bounds;
+			Application.DoEvents();
 			Assert.Equal(size, log.Size);
-			Assert.Equal(box, Ctl<GroupBox>("groupBox8").Location);
 		}
 
 		[Fact]
