@@ -364,7 +364,7 @@ namespace flpro
 			ViewOfflineDataToolStripMenuItem.Name = "ViewOfflineDataToolStripMenuItem";
 			ViewOfflineDataToolStripMenuItem.Size = new Size(182, 22);
 			ViewOfflineDataToolStripMenuItem.Text = "View Offline Data";
-			ViewOfflineDataToolStripMenuItem.Visible = false;
+			ViewOfflineDataToolStripMenuItem.Visible = true;
 			ViewOfflineDataToolStripMenuItem.Click += new EventHandler(ViewOfflineDataToolStripMenuItem_Click);
 			operateToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[]
 			{
