@@ -137,12 +137,40 @@ namespace flpro
 
 		private void NG_Click(object sender, EventArgs e)
 		{
-			// 2 marks the fill as cancelled. OK_Click is defined in the other part of this partial
-			// class.
+			// 2 marks the fill as cancelled.
 			Module1.DevSelupPower = 2;
 			this.Close();
 		}
 
-		private void OK_Click(object sender, EventArgs e) { }
+		/// <summary>
+		/// The value must be one or two hex digits (00-FF); every byte of the buffer is then set to
+		/// it. Anything else is refused with a message, and the buffer is left as it is.
+		/// </summary>
+		private void OK_Click(object sender, EventArgs e)
+		{
+			string text = this.textBox1.Text;
+			bool flag = text.Length >= 1 && text.Length <= 2;
+			int i = 0;
+			while (flag && i < text.Length)
+			{
+				flag = Uri.IsHexDigit(text[i]);
+				i++;
+			}
+			if (flag)
+			{
+				byte b = (byte)Module1.hexToInt(text);
+				for (int j = 0; j < Module1.buff.Length; j++)
+				{
+					Module1.buff[j] = b;
+				}
+				this.Close();
+			}
+			else
+			{
+				Msg msg = new Msg();
+				msg.Text = (Module1.LanguageFalg == 0) ? "Please enter a hex value from 00 to FF." : "请输入 00 到 FF 之间的十六进制数值。";
+				msg.ShowDialog();
+			}
+		}
 	}
 }
