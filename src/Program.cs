@@ -9,7 +9,6 @@ namespace flpro
 		private static void Main()
 		{
 			Application.EnableVisualStyles();
-			Application.SetCompatibleTextRenderingDefault(false);
 			Application.Run(new Form1());
 		}
 	}
