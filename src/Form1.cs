@@ -463,6 +463,8 @@ namespace flpro
 			this.LanguageSelectDisp((sbyte)Module1.LanguageFalg);
 			proItemDisp();
 			textBox1_TextChanged(sender, e);
+			// No device is selected yet: the designer's sample device is not shown.
+			labType.Text = labManuf.Text = labSize.Text = labAdap.Text = label3.Text = "";
 			Control[] controls = ResizeControls();
 			initSizes = new Size[controls.Length];
 			initLocations = new Point[controls.Length];
