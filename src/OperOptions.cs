@@ -290,13 +290,68 @@ namespace flpro
 			}
 		}
 
-		private void OperOptions_Load(object sender, EventArgs e) { }
-		private void OperOptions_FormClosed(object sender, FormClosedEventArgs e) { }
-		private void checkSPK_CheckedChanged(object sender, EventArgs e) { }
-		private void checkClearBuff_CheckedChanged(object sender, EventArgs e) { }
-		private void checkDevPins_CheckedChanged(object sender, EventArgs e) { }
-		private void checkDevId_CheckedChanged(object sender, EventArgs e) { }
-		private void comboDevId_TextChanged(object sender, EventArgs e) { }
-		private void comboBox1_TextChanged(object sender, EventArgs e) { }
+		private void OperOptions_Load(object sender, EventArgs e)
+		{
+			// Renaming comboDevId's items changes its text, whose handler keeps the index in
+			// Module1, so the two combo values are read first.
+			int devIdErrorSel = Module1.DevIdErrorSel;
+			int eraseOption = Module1.EraseOption;
+			this.LanguageDisplay();
+			this.checkSPK.Checked = Module1.SoundFalg != 0;
+			this.checkClearBuff.Checked = Module1.ClearBuffFalg != 0;
+			this.checkDevPins.Checked = Module1.PinsCheckFalg != 0;
+			this.checkDevId.Checked = Module1.DevIdCheckFalg != 0;
+			this.comboDevId.SelectedIndex = devIdErrorSel;
+			this.comboBox1.SelectedIndex = eraseOption;
+		}
+
+		private void OperOptions_FormClosed(object sender, FormClosedEventArgs e)
+		{
+			this.checkSPK_CheckedChanged(sender, e);
+			this.checkClearBuff_CheckedChanged(sender, e);
+			this.checkDevPins_CheckedChanged(sender, e);
+			this.checkDevId_CheckedChanged(sender, e);
+			this.comboDevId_TextChanged(sender, e);
+			this.comboBox1_TextChanged(sender, e);
+		}
+
+		private void checkSPK_CheckedChanged(object sender, EventArgs e)
+		{
+			Module1.SoundFalg = this.checkSPK.Checked ? 1 : 0;
+		}
+
+		private void checkClearBuff_CheckedChanged(object sender, EventArgs e)
+		{
+			Module1.ClearBuffFalg = this.checkClearBuff.Checked ? 1 : 0;
+		}
+
+		private void checkDevPins_CheckedChanged(object sender, EventArgs e)
+		{
+			Module1.PinsCheckFalg = this.checkDevPins.Checked ? 1 : 0;
+		}
+
+		private void checkDevId_CheckedChanged(object sender, EventArgs e)
+		{
+			Module1.DevIdCheckFalg = this.checkDevId.Checked ? 1 : 0;
+		}
+
+		private void comboDevId_TextChanged(object sender, EventArgs e)
+		{
+			// A typed text that is no item leaves the option as it was.
+			int index = this.comboDevId.Items.IndexOf(this.comboDevId.Text);
+			if (index >= 0)
+			{
+				Module1.DevIdErrorSel = index;
+			}
+		}
+
+		private void comboBox1_TextChanged(object sender, EventArgs e)
+		{
+			int index = this.comboBox1.Items.IndexOf(this.comboBox1.Text);
+			if (index >= 0)
+			{
+				Module1.EraseOption = index;
+			}
+		}
 	}
 }

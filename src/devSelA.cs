@@ -749,15 +749,132 @@ namespace flpro
 		{
 		}
 
-		private void devSelA_Load(object sender, EventArgs e) { }
-		private void loadAdisp() { }
-		private void DisplayDevice() { }
-		private void listDev_Click(object sender, EventArgs e) { }
-		private void radioALL_Click(object sender, EventArgs e) { }
-		private void radioSPI_Click(object sender, EventArgs e) { }
-		private void radioQuad_Click(object sender, EventArgs e) { }
-		private void radioI2C_Click(object sender, EventArgs e) { }
-		private void radioMicro_Click(object sender, EventArgs e) { }
-		private void radioMcu_Click(object sender, EventArgs e) { }
+		private void devSelA_Load(object sender, EventArgs e)
+		{
+			this.LanguageDisplay();
+			// Filling the lists must not start a reload from the search box, and clicks on the
+			// manufacturer list are ignored until the lists are filled.
+			Module1.DevSelupPower = 1;
+			Module1.initDevFormLoad = 0;
+			radioALL.Checked = true;
+			this.loadAdisp();
+			Module1.initDevFormLoad = 1;
+			Module1.DevSelupPower = 0;
+
+			// Starts from the selected device, if any, shown selected in both lists.
+			Module1.newCurrDevIndex = Module1.CurrDevIndex;
+			DevInfo dev = Module1.CurrDev;
+			if (dev != null) {
+				listManuf.SelectedItem = dev.Manuf;
+				this.listManuf_Click(listManuf, EventArgs.Empty);
+				listDev.SelectedItem = dev.Name;
+				this.listDev_Click(listDev, EventArgs.Empty);
+			}
+		}
+
+		// The type filter: "ALL" or the Text of the type radio button, as DevInfo.Type spells it.
+		private string devType = "ALL";
+
+		// A device shows when it passes the type filter and its name contains the search text,
+		// in any case.
+		private bool DevPass(DevInfo dev)
+		{
+			return (devType == "ALL" || dev.Type == devType) && Module1.aA_str(dev.Name).Contains(Module1.aA_str(textSearch.Text));
+		}
+
+		//装载厂商列表
+		private void loadAdisp()
+		{
+			int manufs = 0;
+			int devs = 0;
+			listManuf.Items.Clear();
+			listDev.Items.Clear();
+			// The designer's sample device info goes with the placeholder items.
+			textBox1.Text = "";
+			textBox2.Text = "";
+			textBox3.Text = "";
+			foreach (string manuf in Module1.ManufList()) {
+				int n = 0;
+				foreach (DevInfo dev in Module1.DevList) {
+					if (dev.Manuf == manuf && DevPass(dev)) {
+						n++;
+					}
+				}
+				if (n > 0) {
+					listManuf.Items.Add(manuf);
+					manufs++;
+					devs += n;
+				}
+			}
+			textTotalManuf.Text = manufs.ToString();
+			textTotalDevice.Text = devs.ToString();
+		}
+
+		//显示当前厂商的器件
+		private void DisplayDevice()
+		{
+			listDev.Items.Clear();
+			// A click below the last manufacturer gives no index.
+			if (Module1.newCurrManufIndex < 0) {
+				return;
+			}
+			string manuf = Module1.ManufList()[Module1.newCurrManufIndex];
+			foreach (DevInfo dev in Module1.DevList) {
+				if (dev.Manuf == manuf && DevPass(dev)) {
+					listDev.Items.Add(dev.Name);
+				}
+			}
+		}
+
+		//点击当前的器件
+		private void listDev_Click(object sender, EventArgs e)
+		{
+			int idx = Array.FindIndex(Module1.DevList, dev => dev.Name == listDev.Text);
+			// A click below the last item selects nothing.
+			if (idx >= 0) {
+				Module1.newCurrDevIndex = idx;
+				DevInfo dev = Module1.DevList[idx];
+				textBox1.Text = dev.Pins.ToString();
+				textBox2.Text = dev.Volt;
+				textBox3.Text = dev.ID;
+				textCurrentDevice.Text = idx.ToString();
+			}
+		}
+
+		private void radioALL_Click(object sender, EventArgs e)
+		{
+			devType = "ALL";
+			this.loadAdisp();
+		}
+
+		private void radioSPI_Click(object sender, EventArgs e)
+		{
+			devType = radioSPI.Text;
+			this.loadAdisp();
+		}
+
+		private void radioQuad_Click(object sender, EventArgs e)
+		{
+			devType = radioQuad.Text;
+			this.loadAdisp();
+		}
+
+		private void radioI2C_Click(object sender, EventArgs e)
+		{
+			devType = radioI2C.Text;
+			this.loadAdisp();
+		}
+
+		private void radioMicro_Click(object sender, EventArgs e)
+		{
+			devType = radioMicro.Text;
+			this.loadAdisp();
+		}
+
+		private void radioMcu_Click(object sender, EventArgs e)
+		{
+			devType = radioMcu.Text;
+			this.loadAdisp();
+		}
 	}
 }
