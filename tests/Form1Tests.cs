@@ -100,6 +100,25 @@ namespace flpro.Tests
 		}
 
 		[Fact]
+		public void MsgShowsTheCallersTextAndAboutTheVersion()
+		{
+			using (Msg msg = new Msg())
+			{
+				msg.Text = " The buffer did not load the file. ";
+				msg.Show();
+				Assert.Equal("The buffer did not load the file.", TestUtil.Get<Label>(msg, "label1").Text);
+				TestUtil.Click(msg, "OK_Click");
+				Assert.False(msg.Visible);
+			}
+			Module1.LanguageFalg = 1;
+			using (help about = new help())
+			{
+				about.Show();
+				Assert.Equal("版本: V3.61", TestUtil.Get<Label>(about, "label2").Text);
+			}
+		}
+
+		[Fact]
 		public void DoubleClickClearsTheLog()
 		{
 			TestUtil.Call(form, "rich_msg_ok", "line");
