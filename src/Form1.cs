@@ -952,7 +952,7 @@ namespace flpro
 			{
 				if (Module1.SerialFalg != 0)
 				{
-					if (Module1.SerialAddr + 4 > Module1.buff.Length)
+					if (Module1.SerialAddr < 0 || Module1.SerialAddr + 4 > Module1.buff.Length)
 					{
 						this.rich_msg_ng((Module1.LanguageFalg == 0 ? "Serial number address past the buffer end: " : "滚动码地址超出缓冲区: ") + Module1.decToHex(Module1.SerialAddr));
 						return false;

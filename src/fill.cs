@@ -148,17 +148,9 @@ namespace flpro
 		/// </summary>
 		private void OK_Click(object sender, EventArgs e)
 		{
-			string text = this.textBox1.Text;
-			bool flag = text.Length >= 1 && text.Length <= 2;
-			int i = 0;
-			while (flag && i < text.Length)
+			byte b;
+			if (this.textBox1.Text.Length <= 2 && byte.TryParse(this.textBox1.Text, System.Globalization.NumberStyles.AllowHexSpecifier, null, out b))
 			{
-				flag = Uri.IsHexDigit(text[i]);
-				i++;
-			}
-			if (flag)
-			{
-				byte b = (byte)Module1.hexToInt(text);
 				for (int j = 0; j < Module1.buff.Length; j++)
 				{
 					Module1.buff[j] = b;
