@@ -440,7 +440,8 @@ namespace flpro
 		private int manualProTimerStart;
 
 		/// <summary>
-		/// Not read or written in the handlers shown here.
+		/// The programmer's state as usbConnTimer1_Tick last saw it: 0 not known yet, 1 connected,
+		/// 2 not connected.
 		/// </summary>
 		private int newUsbFlag;
 
@@ -745,7 +746,6 @@ namespace flpro
 
 		private void usbConnTimer1_Tick(object sender, EventArgs e)
 		{
-			// newUsbFlag: 0 not known yet, 1 connected, 2 not connected.
 			int state = UsbProgrammer.Connected ? 1 : 2;
 			if (state == newUsbFlag)
 			{
