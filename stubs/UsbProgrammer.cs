@@ -14,7 +14,7 @@ namespace flpro
 {
 	public static class UsbProgrammer
 	{
-		public static string Folder
+		private static string Folder
 		{
 			get
 			{
