@@ -190,6 +190,11 @@ namespace flpro.Tests
 			Assert.Equal("SOP8-200", Ctl<Label>("labAdap").Text);
 			Assert.Equal("128Mbit", Ctl<Label>("labSize").Text);
 			Assert.Equal(0xFF, Module1.buff[300]);
+			Assert.Equal(0x12, Module1.buff[0]);
+			Module1.ClearBuffFalg = 1;
+			Chip("AT24C02", new byte[0]);
+			Module1.ClearBuffFalg = 0;
+			Assert.Equal(0xFF, Module1.buff[0]);
 		}
 
 		[Fact]
