@@ -1100,12 +1100,7 @@ namespace flpro
 		/// <summary>Size and checksum of data read from or written to the programmer, in the log.</summary>
 		private void AreaInfo(string area, byte[] data)
 		{
-			uint sum = 0;
-			foreach (byte b in data)
-			{
-				sum += b;
-			}
-			this.rich_msg_ok(area + (Module1.LanguageFalg == 0 ? ": size " : ": 大小 ") + data.Length.ToString() + (Module1.LanguageFalg == 0 ? " bytes, checksum " : " 字节, 累加和 ") + Module1.decToHex((int)sum));
+			this.rich_msg_ok(area + (Module1.LanguageFalg == 0 ? ": size " : ": 大小 ") + data.Length.ToString() + (Module1.LanguageFalg == 0 ? " bytes, checksum " : " 字节, 累加和 ") + Module1.decToHex((int)Module1.CheckSum(data)));
 		}
 
 		/// <summary>One job on the programmer's storage, logged as a success or a failure.</summary>

@@ -140,8 +140,14 @@ namespace flpro
 		/// <summary>The sum of all buffer bytes.</summary>
 		public static uint BuffCheckSum()
 		{
+			return CheckSum(buff);
+		}
+
+		/// <summary>The sum of the bytes.</summary>
+		public static uint CheckSum(byte[] data)
+		{
 			uint sum = 0;
-			foreach (byte b in buff)
+			foreach (byte b in data)
 			{
 				sum += b;
 			}
