@@ -856,7 +856,8 @@ namespace flpro
 
 		/// <summary>
 		/// Runs one chip operation and logs its success or failure (a programmer or socket fault is
-		/// a failure); by hand, also its time (an auto run is timed as a whole).
+		/// a failure); by hand, also its time, in the log and the status bar (an auto run is timed as a
+		/// whole).
 		/// </summary>
 		private bool ChipOper(string nameEn, string nameCn, Func<bool> oper)
 		{
@@ -884,7 +885,9 @@ namespace flpro
 			}
 			if (Module1.AutoProTimerStart == 0)
 			{
-				this.rich_timer_ng("TIME: " + Module1.Get_time_end());
+				string time = Module1.Get_time_end();
+				toolStripStatusLabel5.Text = "TIME: " + time + " sec";
+				this.rich_timer_ng("TIME: " + time);
 			}
 			return ok;
 		}
@@ -952,7 +955,7 @@ namespace flpro
 			{
 				if (Module1.SerialFalg != 0)
 				{
-					if (Module1.SerialAddr < 0 || Module1.SerialAddr + 4 > Module1.buff.Length)
+					if (Module1.SerialAddr < 0 || Module1.SerialAddr > Module1.buff.Length - 4)
 					{
 						this.rich_msg_ng((Module1.LanguageFalg == 0 ? "Serial number address past the buffer end: " : "滚动码地址超出缓冲区: ") + Module1.decToHex(Module1.SerialAddr));
 						return false;

@@ -128,12 +128,12 @@ namespace flpro
 		/// </summary>
 		public static void SelectDevice(int index)
 		{
-			CurrDevIndex = index;
 			byte[] array = NewBuff(DevList[index].Size);
-			if (ClearBuffFalg == 0)
+			if (ClearBuffFalg == 0 || index == CurrDevIndex)
 			{
 				Array.Copy(buff, array, Math.Min(buff.Length, array.Length));
 			}
+			CurrDevIndex = index;
 			buff = array;
 		}
 

@@ -193,8 +193,11 @@ namespace flpro.Tests
 			Assert.Equal(0x12, Module1.buff[0]);
 			Module1.ClearBuffFalg = 1;
 			Chip("AT24C02", new byte[0]);
-			Module1.ClearBuffFalg = 0;
 			Assert.Equal(0xFF, Module1.buff[0]);
+			Module1.buff[0] = 0x34;
+			Chip("AT24C02", new byte[0]);
+			Module1.ClearBuffFalg = 0;
+			Assert.Equal(0x34, Module1.buff[0]);
 		}
 
 		[Fact]
@@ -215,7 +218,10 @@ namespace flpro.Tests
 			Chip("AT24C02", new byte[] { 0, 1, 2 });
 			Assert.False((bool)TestUtil.Call(form, "manualBlank"));
 			Assert.Contains("Not blank at address 00000000", Log);
+			ToolStripStatusLabel time = Ctl<ToolStripStatusLabel>("toolStripStatusLabel5");
+			time.Text = "";
 			Assert.True((bool)TestUtil.Call(form, "manualErase"));
+			Assert.EndsWith("Erase OK\n" + time.Text + "\n", Log);
 			Assert.True((bool)TestUtil.Call(form, "manualBlank"));
 		}
 
@@ -338,6 +344,11 @@ namespace flpro.Tests
 			UsbProgrammer.Read(0x10, chip, 0, 4);
 			Assert.Equal(new byte[] { 9, 3, 2, 1 }, chip);
 			Assert.Equal(0x0102030EU, Module1.SerialValue);
+			Module1.SerialAddr = 0x7FFFFFFE;
+			Assert.False((bool)TestUtil.Call(form, "manualProgram"));
+			Assert.Contains("Serial number address past the buffer end: 7FFFFFFE", Log);
+			UsbProgrammer.Read(0x10, chip, 0, 4);
+			Assert.Equal(new byte[] { 9, 3, 2, 1 }, chip);
 		}
 
 		[Fact]
