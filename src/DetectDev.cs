@@ -142,8 +142,7 @@ namespace flpro
 				this.label1.Text = (Module1.LanguageFalg == 0) ? "Programmer not connected!" : "编程器未连接！";
 				return;
 			}
-			byte[] id = UsbProgrammer.ReadId();
-			string text = id[0].ToString("X2") + id[1].ToString("X2") + id[2].ToString("X2");
+			string text = Form1.IdText(UsbProgrammer.ReadId());
 			if (text == "FFFFFF")
 			{
 				this.label1.Text = (Module1.LanguageFalg == 0) ? "No chip in the socket (ID: FFFFFF)" : "编程座上没有芯片 (ID: FFFFFF)";

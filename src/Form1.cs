@@ -565,10 +565,7 @@ namespace flpro
 				byte[] data = global::System.IO.File.ReadAllBytes(FileName);
 				int len = Math.Min(data.Length, Module1.buff.Length);
 				Array.Copy(data, Module1.buff, len);
-				for (int i = 0; i < len; i++)
-				{
-					fileSum += data[i];
-				}
+				fileSum = Module1.CheckSum(data);
 				if (data.Length > len)
 				{
 					error = (Module1.LanguageFalg == 0 ? "Data past the buffer end at address " : "数据超出缓冲区, 地址 ") + Module1.decToHex(len);
@@ -611,12 +608,7 @@ namespace flpro
 				{
 					return where + (Module1.LanguageFalg == 0 ? "not a HEX record" : "不是HEX记录");
 				}
-				byte sum = 0;
-				foreach (byte b in rec)
-				{
-					sum += b;
-				}
-				if (sum != 0)
+				if ((byte)Module1.CheckSum(rec) != 0)
 				{
 					return where + (Module1.LanguageFalg == 0 ? "checksum error" : "校验和错误");
 				}
@@ -689,12 +681,7 @@ namespace flpro
 			rec[2] = (byte)addr;
 			rec[3] = (byte)type;
 			Array.Copy(data, off, rec, 4, len);
-			byte sum = 0;
-			foreach (byte b in rec)
-			{
-				sum += b;
-			}
-			return ":" + BitConverter.ToString(rec).Replace("-", "") + ((byte)(0 - sum)).ToString("X2") + "\r\n";
+			return ":" + BitConverter.ToString(rec).Replace("-", "") + ((byte)(0 - Module1.CheckSum(rec))).ToString("X2") + "\r\n";
 		}
 
 		private void userDataCheckSum()
@@ -820,7 +807,7 @@ namespace flpro
 			}
 		}
 
-		private static string IdText(byte[] id)
+		internal static string IdText(byte[] id)
 		{
 			return BitConverter.ToString(id).Replace("-", "");
 		}
@@ -901,7 +888,7 @@ namespace flpro
 
 		private const int ChipBlock = 0x10000;
 
-		/// <summary>The first address from addr where the chip differs from data (blank: 0xFF), or -1.</summary>
+		/// <summary>The first address where the chip differs from data (null: blank, 0xFF), or -1.</summary>
 		private int ChipCompare(byte[] data)
 		{
 			int size = Module1.CurrDev.Size;
