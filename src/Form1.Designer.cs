@@ -1751,7 +1751,7 @@ namespace flpro
 							num3++;
 							if (num3 >= num2)
 							{
-								return Module1.mid(str, num4 + 1, num - num4 - 2);
+								return Module1.mid(str, num4 + 1, num3 - num4 - 1);
 							}
 						}
 						num = num3 + 1;

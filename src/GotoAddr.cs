@@ -130,8 +130,8 @@ namespace flpro
 		}
 
 		/// <summary>
-		/// gototempaddr holds the last valid address parsed in TextChanged. Both the current and
-		/// the new buffer address jump to it.
+		/// gototempaddr holds the last valid address parsed in TextChanged, or the 0 that Load shows.
+		/// Both the current and the new buffer address jump to it.
 		/// </summary>
 		private void button1_Click(object sender, EventArgs e)
 		{
@@ -151,6 +151,7 @@ namespace flpro
 			// after both boxes hold the initial text.
 			Module1.DevSelupPower = 0;
 			Module1.NewbuffCurrentAddr = 0u;
+			Module1.gototempaddr = 0;
 			string text = Module1.decToHex(0);
 			string text2 = Module1.mid(text, 1, 4);
 			// Layout is two spaces, four digits, one space, four digits. Digits sit at indexes 2-5

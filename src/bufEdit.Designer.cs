@@ -617,6 +617,7 @@ namespace flpro
 			GotoAddr gotoAddr = new GotoAddr();
 			gotoAddr.Text = "Goto Address";
 			gotoAddr.ShowDialog();
+			gotoAddr.Dispose();
 			this.vScrollBar1.Value = (int)Math.Min(Module1.NewbuffCurrentAddr, (uint)this.vScrollBar1.Maximum);
 			string text = Module1.decToHex((int)Module1.NewbuffCurrentAddr);
 			string text2 = Module1.mid(text, 1, 4);
