@@ -1645,37 +1645,37 @@ namespace flpro
 
 		private void rich_msg_ok(string str)
 		{
-			int textLength = richTextBox1.TextLength;
+			int start = richTextBox1.TextLength;
 			richTextBox1.AppendText(str + "\n");
-			int textLength2 = richTextBox1.TextLength;
-			richTextBox1.SelectionStart = textLength;
-			richTextBox1.SelectionLength = textLength2 - textLength;
+			int end = richTextBox1.TextLength;
+			richTextBox1.SelectionStart = start;
+			richTextBox1.SelectionLength = end - start;
 			richTextBox1.SelectionColor = Color.Green;
-			richTextBox1.SelectionStart = textLength2;
+			richTextBox1.SelectionStart = end;
 		}
 
 		private void rich_msg_ng(string str)
 		{
-			int textLength = richTextBox1.TextLength;
+			int start = richTextBox1.TextLength;
 			richTextBox1.AppendText(str + "\n");
-			int textLength2 = richTextBox1.TextLength;
-			richTextBox1.SelectionStart = textLength;
-			richTextBox1.SelectionLength = textLength2 - textLength;
+			int end = richTextBox1.TextLength;
+			richTextBox1.SelectionStart = start;
+			richTextBox1.SelectionLength = end - start;
 			richTextBox1.SelectionColor = Color.Red;
-			richTextBox1.SelectionStart = textLength2;
+			richTextBox1.SelectionStart = end;
 		}
 
 		private void rich_timer_ng(string str)
 		{
 			string text = Module1.mid(str, 1, 12);
 			text += " sec";
-			int textLength = richTextBox1.TextLength;
+			int start = richTextBox1.TextLength;
 			richTextBox1.AppendText(text + "\n");
-			int textLength2 = richTextBox1.TextLength;
-			richTextBox1.SelectionStart = textLength;
-			richTextBox1.SelectionLength = textLength2 - textLength;
+			int end = richTextBox1.TextLength;
+			richTextBox1.SelectionStart = start;
+			richTextBox1.SelectionLength = end - start;
 			richTextBox1.SelectionColor = Color.Red;
-			richTextBox1.SelectionStart = textLength2;
+			richTextBox1.SelectionStart = end;
 		}
 
 		private void selectDeviceToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1711,55 +1711,49 @@ namespace flpro
 
 		private int numss(string str)
 		{
-			int num = 0;
-			checked
+			int value = 0;
+			while (str != value.ToString())
 			{
-				while (str != num.ToString())
+				value++;
+				if (value >= 256)
 				{
-					num++;
-					if (num >= 256)
-					{
-						return 0;
-					}
+					return 0;
 				}
-				return num;
 			}
+			return value;
 		}
 
 		internal static string RetAdapter(string str)
 		{
-			int num = 0;
-			checked
+			int afterClose = 0;
+			int end = str.Length + 1;
+			int pos = 1;
+			if (pos < end)
 			{
-				int num2 = str.Length + 1;
-				int num3 = 1;
-				if (num3 < num2)
+				while (!("[" == Module1.mid(str, pos, 1)))
 				{
-					while (!("[" == Module1.mid(str, num3, 1)))
+					pos++;
+					if (pos >= end)
 					{
-						num3++;
-						if (num3 >= num2)
-						{
-							return "SOP8-150";
-						}
+						return "SOP8-150";
 					}
-					int num4 = num3;
-					if (num3 < num2)
-					{
-						while (!("]" == Module1.mid(str, num3, 1)))
-						{
-							num3++;
-							if (num3 >= num2)
-							{
-								return Module1.mid(str, num4 + 1, num3 - num4 - 1);
-							}
-						}
-						num = num3 + 1;
-					}
-					return Module1.mid(str, num4 + 1, num - num4 - 2);
 				}
-				return "SOP8-150";
+				int open = pos;
+				if (pos < end)
+				{
+					while (!("]" == Module1.mid(str, pos, 1)))
+					{
+						pos++;
+						if (pos >= end)
+						{
+							return Module1.mid(str, open + 1, pos - open - 1);
+						}
+					}
+					afterClose = pos + 1;
+				}
+				return Module1.mid(str, open + 1, afterClose - open - 2);
 			}
+			return "SOP8-150";
 		}
 
 		private void MsgBox(string str)
@@ -1819,60 +1813,43 @@ namespace flpro
 			Close();
 		}
 
-		private unsafe void Form1_Resize(object sender, EventArgs e)
+		private void Form1_Resize(object sender, EventArgs e)
 		{
 			if (Module1.init_formResize != 0)
 			{
-				var num = Module1.GetForegroundWindow();
-				Module1.IsIconic(num);
-				if (Module1.IsIconic(num) == 0)
+				IntPtr hWnd = Module1.GetForegroundWindow();
+				if (Module1.IsIconic(hWnd) == 0)
 				{
-					Module1.IsZoomed(num);
-					if (Module1.IsZoomed(num) != 0)
+					if (Module1.IsZoomed(hWnd) != 0)
 					{
-						checked
-						{
-							int num2 = statusStrip1.Location.Y - groupBox9.Location.Y;
-							groupBox9.Height = num2 - 10;
-							groupBox1.Height = groupBox9.Height + -10 - groupBox1.Location.Y;
-							Point location = groupBox1.Location;
-							Point location2 = groupBox8.Location;
-							Point location3 = location2;
-							Point point = location2;
-							int height = groupBox1.Height - groupBox8.Height;
-							point.Y = location.Y + height;
-							groupBox8.Location = point;
-							Point location4 = groupBox7.Location;
-							int num3 = location4.Y - location3.Y;
-							location4.Y = point.Y + num3;
-							groupBox7.Location = location4;
-							int num4 = richTextBox1.Height - location3.Y;
-							richTextBox1.Height = point.Y + num4;
-							int num5 = groupBox6.Height - location3.Y;
-							groupBox6.Height = point.Y + num5;
-							int num6 = tabControl1.Height - location3.Y;
-							tabControl1.Height = point.Y + num6;
-							groupBox9.Width = Width - 30;
-							int width = groupBox6.Width;
-							int num7 = groupBox9.Width;
-							Point location5 = groupBox6.Location;
-							Point location6 = groupBox9.Location;
-							int num8 = num7 + location6.X;
-							num8 = -18 - location5.X + num8;
-							groupBox6.Width = num8;
-							int num9 = groupBox6.Width - width;
-							richTextBox1.Width += num9;
-							groupBox7.Width += num9;
-							groupBox8.Width += num9;
-							textDatafile.Width += num9;
-							textFileSum.Width += num9;
-							textBuffSum.Width += num9;
-							point.X = location5.X;
-							groupBox8.Location = point;
-							location4.X = location5.X;
-							groupBox7.Location = location4;
-							return;
-						}
+						groupBox9.Height = statusStrip1.Location.Y - groupBox9.Location.Y - 10;
+						groupBox1.Height = groupBox9.Height - 10 - groupBox1.Location.Y;
+						Point oldBox8Location = groupBox8.Location;
+						Point box8Location = oldBox8Location;
+						box8Location.Y = groupBox1.Location.Y + groupBox1.Height - groupBox8.Height;
+						groupBox8.Location = box8Location;
+						Point box7Location = groupBox7.Location;
+						box7Location.Y = box8Location.Y + box7Location.Y - oldBox8Location.Y;
+						groupBox7.Location = box7Location;
+						richTextBox1.Height = box8Location.Y + richTextBox1.Height - oldBox8Location.Y;
+						groupBox6.Height = box8Location.Y + groupBox6.Height - oldBox8Location.Y;
+						tabControl1.Height = box8Location.Y + tabControl1.Height - oldBox8Location.Y;
+						groupBox9.Width = Width - 30;
+						int oldBox6Width = groupBox6.Width;
+						Point box6Location = groupBox6.Location;
+						groupBox6.Width = groupBox9.Width + groupBox9.Location.X - 18 - box6Location.X;
+						int widthChange = groupBox6.Width - oldBox6Width;
+						richTextBox1.Width += widthChange;
+						groupBox7.Width += widthChange;
+						groupBox8.Width += widthChange;
+						textDatafile.Width += widthChange;
+						textFileSum.Width += widthChange;
+						textBuffSum.Width += widthChange;
+						box8Location.X = box6Location.X;
+						groupBox8.Location = box8Location;
+						box7Location.X = box6Location.X;
+						groupBox7.Location = box7Location;
+						return;
 					}
 					this.RestoreInitFormValue();
 					Module1.formResizeSet = 0;
@@ -2018,12 +1995,12 @@ namespace flpro
 		{
 			while (true)
 			{
-				int num = readPinsSTA();
-				if (num == 0)
+				int pinsStatus = readPinsSTA();
+				if (pinsStatus == 0)
 				{
 					break;
 				}
-				if (num == 3)
+				if (pinsStatus == 3)
 				{
 					Module1.AutoProTimerStart = 0;
 					return;
@@ -2060,12 +2037,12 @@ namespace flpro
 		{
 			while (true)
 			{
-				int num = readPinsSTA();
-				if (num == 0)
+				int pinsStatus = readPinsSTA();
+				if (pinsStatus == 0)
 				{
 					break;
 				}
-				if (num == 3)
+				if (pinsStatus == 3)
 				{
 					Module1.AutoProTimerStart = 0;
 					return;
@@ -2097,8 +2074,7 @@ namespace flpro
 
 		private void massProductionToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			bool flag = true;
-			if (flag == usbConnectSTA())
+			if (usbConnectSTA())
 			{
 				Module1.proMassWithIC = 0;
 				if (Module1.proMass == 0)
@@ -2129,8 +2105,7 @@ namespace flpro
 
 		private void bMassProduct_Click(object sender, EventArgs e)
 		{
-			bool flag = true;
-			if (flag == usbConnectSTA())
+			if (usbConnectSTA())
 			{
 				toolTip1.SetToolTip(bMassProduct, "量产烧录");
 				Module1.proMassWithIC = 0;
@@ -2164,12 +2139,12 @@ namespace flpro
 		{
 			while (true)
 			{
-				int num = readPinsSTA();
-				if (num == 0)
+				int pinsStatus = readPinsSTA();
+				if (pinsStatus == 0)
 				{
 					break;
 				}
-				if (num == 3)
+				if (pinsStatus == 3)
 				{
 					return;
 				}
@@ -2178,7 +2153,7 @@ namespace flpro
 				rPins.ShowDialog();
 				if (1 != Module1.readpinsBotton)
 				{
-					if (2 != Module1.readpinsBotton && 3 == Module1.readpinsBotton)
+					if (3 == Module1.readpinsBotton)
 					{
 						manualProTimerStart = 1;
 						manualErase();
@@ -2200,12 +2175,12 @@ namespace flpro
 		{
 			while (true)
 			{
-				int num = readPinsSTA();
-				if (num == 0)
+				int pinsStatus = readPinsSTA();
+				if (pinsStatus == 0)
 				{
 					break;
 				}
-				if (num == 3)
+				if (pinsStatus == 3)
 				{
 					return;
 				}
@@ -2214,7 +2189,7 @@ namespace flpro
 				rPins.ShowDialog();
 				if (1 != Module1.readpinsBotton)
 				{
-					if (2 != Module1.readpinsBotton && 3 == Module1.readpinsBotton)
+					if (3 == Module1.readpinsBotton)
 					{
 						manualProTimerStart = 1;
 						manualErase();
@@ -2237,12 +2212,12 @@ namespace flpro
 		{
 			while (true)
 			{
-				int num = readPinsSTA();
-				if (num == 0)
+				int pinsStatus = readPinsSTA();
+				if (pinsStatus == 0)
 				{
 					break;
 				}
-				if (num == 3)
+				if (pinsStatus == 3)
 				{
 					return;
 				}
@@ -2251,7 +2226,7 @@ namespace flpro
 				rPins.ShowDialog();
 				if (1 != Module1.readpinsBotton)
 				{
-					if (2 != Module1.readpinsBotton && 3 == Module1.readpinsBotton)
+					if (3 == Module1.readpinsBotton)
 					{
 						manualBlank();
 					}
@@ -2271,12 +2246,12 @@ namespace flpro
 		{
 			while (true)
 			{
-				int num = readPinsSTA();
-				if (num == 0)
+				int pinsStatus = readPinsSTA();
+				if (pinsStatus == 0)
 				{
 					break;
 				}
-				if (num == 3)
+				if (pinsStatus == 3)
 				{
 					return;
 				}
@@ -2285,7 +2260,7 @@ namespace flpro
 				rPins.ShowDialog();
 				if (1 != Module1.readpinsBotton)
 				{
-					if (2 != Module1.readpinsBotton && 3 == Module1.readpinsBotton)
+					if (3 == Module1.readpinsBotton)
 					{
 						manualProTimerStart = 1;
 						manualBlank();
@@ -2308,12 +2283,12 @@ namespace flpro
 		{
 			while (true)
 			{
-				int num = readPinsSTA();
-				if (num == 0)
+				int pinsStatus = readPinsSTA();
+				if (pinsStatus == 0)
 				{
 					break;
 				}
-				if (num == 3)
+				if (pinsStatus == 3)
 				{
 					return;
 				}
@@ -2322,7 +2297,7 @@ namespace flpro
 				rPins.ShowDialog();
 				if (1 != Module1.readpinsBotton)
 				{
-					if (2 != Module1.readpinsBotton && 3 == Module1.readpinsBotton)
+					if (3 == Module1.readpinsBotton)
 					{
 						manualProTimerStart = 1;
 						manualProgram();
@@ -2345,12 +2320,12 @@ namespace flpro
 		{
 			while (true)
 			{
-				int num = readPinsSTA();
-				if (num == 0)
+				int pinsStatus = readPinsSTA();
+				if (pinsStatus == 0)
 				{
 					break;
 				}
-				if (num == 3)
+				if (pinsStatus == 3)
 				{
 					return;
 				}
@@ -2359,7 +2334,7 @@ namespace flpro
 				rPins.ShowDialog();
 				if (1 != Module1.readpinsBotton)
 				{
-					if (2 != Module1.readpinsBotton && 3 == Module1.readpinsBotton)
+					if (3 == Module1.readpinsBotton)
 					{
 						manualProTimerStart = 1;
 						manualProgram();
@@ -2382,12 +2357,12 @@ namespace flpro
 		{
 			while (true)
 			{
-				int num = readPinsSTA();
-				if (num == 0)
+				int pinsStatus = readPinsSTA();
+				if (pinsStatus == 0)
 				{
 					break;
 				}
-				if (num == 3)
+				if (pinsStatus == 3)
 				{
 					return;
 				}
@@ -2396,7 +2371,7 @@ namespace flpro
 				rPins.ShowDialog();
 				if (1 != Module1.readpinsBotton)
 				{
-					if (2 != Module1.readpinsBotton && 3 == Module1.readpinsBotton)
+					if (3 == Module1.readpinsBotton)
 					{
 						manualProTimerStart = 1;
 						manualVerify();
@@ -2419,12 +2394,12 @@ namespace flpro
 		{
 			while (true)
 			{
-				int num = readPinsSTA();
-				if (num == 0)
+				int pinsStatus = readPinsSTA();
+				if (pinsStatus == 0)
 				{
 					break;
 				}
-				if (num == 3)
+				if (pinsStatus == 3)
 				{
 					return;
 				}
@@ -2433,7 +2408,7 @@ namespace flpro
 				rPins.ShowDialog();
 				if (1 != Module1.readpinsBotton)
 				{
-					if (2 != Module1.readpinsBotton && 3 == Module1.readpinsBotton)
+					if (3 == Module1.readpinsBotton)
 					{
 						manualProTimerStart = 1;
 						manualVerify();
@@ -2456,12 +2431,12 @@ namespace flpro
 		{
 			while (true)
 			{
-				int num = readPinsSTA();
-				if (num == 0)
+				int pinsStatus = readPinsSTA();
+				if (pinsStatus == 0)
 				{
 					break;
 				}
-				if (num == 3)
+				if (pinsStatus == 3)
 				{
 					return;
 				}
@@ -2470,7 +2445,7 @@ namespace flpro
 				rPins.ShowDialog();
 				if (1 != Module1.readpinsBotton)
 				{
-					if (2 != Module1.readpinsBotton && 3 == Module1.readpinsBotton)
+					if (3 == Module1.readpinsBotton)
 					{
 						manualProTimerStart = 1;
 						manualWritConfig();
@@ -2493,12 +2468,12 @@ namespace flpro
 		{
 			while (true)
 			{
-				int num = readPinsSTA();
-				if (num == 0)
+				int pinsStatus = readPinsSTA();
+				if (pinsStatus == 0)
 				{
 					break;
 				}
-				if (num == 3)
+				if (pinsStatus == 3)
 				{
 					return;
 				}
@@ -2507,7 +2482,7 @@ namespace flpro
 				rPins.ShowDialog();
 				if (1 != Module1.readpinsBotton)
 				{
-					if (2 != Module1.readpinsBotton && 3 == Module1.readpinsBotton)
+					if (3 == Module1.readpinsBotton)
 					{
 						manualProTimerStart = 1;
 						manualWritConfig();
@@ -2530,12 +2505,12 @@ namespace flpro
 		{
 			while (true)
 			{
-				int num = readPinsSTA();
-				if (num == 0)
+				int pinsStatus = readPinsSTA();
+				if (pinsStatus == 0)
 				{
 					break;
 				}
-				if (num == 3)
+				if (pinsStatus == 3)
 				{
 					return;
 				}
@@ -2544,7 +2519,7 @@ namespace flpro
 				rPins.ShowDialog();
 				if (1 != Module1.readpinsBotton)
 				{
-					if (2 != Module1.readpinsBotton && 3 == Module1.readpinsBotton)
+					if (3 == Module1.readpinsBotton)
 					{
 						manualProTimerStart = 1;
 						manualReadChip();
@@ -2570,12 +2545,12 @@ namespace flpro
 		{
 			while (true)
 			{
-				int num = readPinsSTA();
-				if (num == 0)
+				int pinsStatus = readPinsSTA();
+				if (pinsStatus == 0)
 				{
 					break;
 				}
-				if (num == 3)
+				if (pinsStatus == 3)
 				{
 					return;
 				}
@@ -2584,7 +2559,7 @@ namespace flpro
 				rPins.ShowDialog();
 				if (1 != Module1.readpinsBotton)
 				{
-					if (2 != Module1.readpinsBotton && 3 == Module1.readpinsBotton)
+					if (3 == Module1.readpinsBotton)
 					{
 						manualProTimerStart = 1;
 						manualReadChip();
@@ -2610,12 +2585,12 @@ namespace flpro
 		{
 			while (true)
 			{
-				int num = readPinsSTA();
-				if (num == 0)
+				int pinsStatus = readPinsSTA();
+				if (pinsStatus == 0)
 				{
 					break;
 				}
-				if (num == 3)
+				if (pinsStatus == 3)
 				{
 					return;
 				}
@@ -2624,7 +2599,7 @@ namespace flpro
 				rPins.ShowDialog();
 				if (1 != Module1.readpinsBotton)
 				{
-					if (2 != Module1.readpinsBotton && 3 == Module1.readpinsBotton)
+					if (3 == Module1.readpinsBotton)
 					{
 						manualProTimerStart = 1;
 						manualReadConfig();
@@ -2647,12 +2622,12 @@ namespace flpro
 		{
 			while (true)
 			{
-				int num = readPinsSTA();
-				if (num == 0)
+				int pinsStatus = readPinsSTA();
+				if (pinsStatus == 0)
 				{
 					break;
 				}
-				if (num == 3)
+				if (pinsStatus == 3)
 				{
 					return;
 				}
@@ -2661,7 +2636,7 @@ namespace flpro
 				rPins.ShowDialog();
 				if (1 != Module1.readpinsBotton)
 				{
-					if (2 != Module1.readpinsBotton && 3 == Module1.readpinsBotton)
+					if (3 == Module1.readpinsBotton)
 					{
 						manualProTimerStart = 1;
 						manualReadConfig();
@@ -2684,12 +2659,12 @@ namespace flpro
 		{
 			while (true)
 			{
-				int num = readPinsSTA();
-				if (num == 0)
+				int pinsStatus = readPinsSTA();
+				if (pinsStatus == 0)
 				{
 					break;
 				}
-				if (num == 3)
+				if (pinsStatus == 3)
 				{
 					return;
 				}
@@ -2698,7 +2673,7 @@ namespace flpro
 				rPins.ShowDialog();
 				if (1 != Module1.readpinsBotton)
 				{
-					if (2 != Module1.readpinsBotton && 3 == Module1.readpinsBotton)
+					if (3 == Module1.readpinsBotton)
 					{
 						manualReadID();
 					}
@@ -2742,7 +2717,7 @@ namespace flpro
 			updataFile.Text = "Updata Check ";
 			Module1.webUpdataSta = 0;
 			updataFile.ShowDialog();
-			if (Module1.webUpdataSta != 0 && 1 == Module1.webUpdataSta)
+			if (1 == Module1.webUpdataSta)
 			{
 				Close();
 			}
@@ -2752,12 +2727,12 @@ namespace flpro
 		{
 			while (true)
 			{
-				int num = readPinsSTA();
-				if (num == 0)
+				int pinsStatus = readPinsSTA();
+				if (pinsStatus == 0)
 				{
 					break;
 				}
-				if (num == 3)
+				if (pinsStatus == 3)
 				{
 					return;
 				}
@@ -2766,7 +2741,7 @@ namespace flpro
 				rPins.ShowDialog();
 				if (1 != Module1.readpinsBotton)
 				{
-					if (2 != Module1.readpinsBotton && 3 == Module1.readpinsBotton)
+					if (3 == Module1.readpinsBotton)
 					{
 						manualReadID();
 					}

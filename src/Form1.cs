@@ -10,20 +10,20 @@ namespace flpro
 		{
 			// Set only after InitializeComponent returns, so the finally block can tell a finished
 			// build from one that threw part-way.
-			bool flag = false;
+			bool initialized = false;
 			try
 			{
 				// Every control field below is created in InitializeComponent. Until it returns,
 				// any of them may still be null.
 				this.InitializeComponent();
-				flag = true;
+				initialized = true;
 			}
 			finally
 			{
 				// If InitializeComponent threw, the half-built form is disposed here so its window
 				// handle and any components created so far are released. The exception still
 				// propagates to the caller.
-				if (!flag)
+				if (!initialized)
 				{
 					base.Dispose(true);
 				}
@@ -47,7 +47,6 @@ namespace flpro
 		/// Dispose runs on two paths: from the constructor's failure path, and from the normal
 		/// close or explicit Dispose path.
 		/// </summary>
-		[global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
 		protected override void Dispose(bool disposing)
 		{
 			// Managed components may only be touched when disposing is true. On the finalizer path
@@ -793,13 +792,13 @@ namespace flpro
 		{
 			int pinsCheck = Module1.PinsCheckFalg;
 			Module1.PinsCheckFalg = 1;
-			int num = readPinsSTA();
+			int pinsStatus = readPinsSTA();
 			Module1.PinsCheckFalg = pinsCheck;
-			if (num == 0)
+			if (pinsStatus == 0)
 			{
 				this.rich_msg_ok(Module1.LanguageFalg == 0 ? "Pins contact OK" : "引脚接触良好");
 			}
-			if (num != 3)
+			if (pinsStatus != 3)
 			{
 				rPins rPins = new rPins();
 				rPins.Text = "ReadPins Status";
