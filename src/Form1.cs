@@ -1,5 +1,9 @@
 using System;
 using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Media;
+using System.Text;
 using System.Windows.Forms;
 
 namespace flpro
@@ -561,7 +565,7 @@ namespace flpro
 			}
 			else
 			{
-				byte[] data = global::System.IO.File.ReadAllBytes(FileName);
+				byte[] data = File.ReadAllBytes(FileName);
 				int len = Math.Min(data.Length, Module1.buff.Length);
 				Array.Copy(data, Module1.buff, len);
 				fileSum = Module1.CheckSum(data);
@@ -587,7 +591,7 @@ namespace flpro
 		/// <summary>Reads the records of an Intel HEX file into the buffer; returns the fault, or null.</summary>
 		private string LoadHex(string FileName, ref uint fileSum)
 		{
-			string[] lines = global::System.IO.File.ReadAllLines(FileName);
+			string[] lines = File.ReadAllLines(FileName);
 			int baseAddr = 0;
 			for (int n = 0; n < lines.Length; n++)
 			{
@@ -601,7 +605,7 @@ namespace flpro
 				bool hex = line[0] == ':' && line.Length % 2 == 1 && line.Length >= 11;
 				for (int i = 0; hex && i < rec.Length; i++)
 				{
-					hex = byte.TryParse(line.Substring(1 + i * 2, 2), global::System.Globalization.NumberStyles.HexNumber, null, out rec[i]);
+					hex = byte.TryParse(line.Substring(1 + i * 2, 2), NumberStyles.HexNumber, null, out rec[i]);
 				}
 				if (!hex || rec.Length != rec[0] + 5)
 				{
@@ -653,11 +657,11 @@ namespace flpro
 		{
 			if (!FileName.EndsWith(".hex", StringComparison.OrdinalIgnoreCase))
 			{
-				global::System.IO.File.WriteAllBytes(FileName, Module1.buff);
+				File.WriteAllBytes(FileName, Module1.buff);
 			}
 			else
 			{
-				var text = new global::System.Text.StringBuilder();
+				var text = new StringBuilder();
 				for (int addr = 0; addr < Module1.buff.Length; addr += 16)
 				{
 					if (addr % 0x10000 == 0)
@@ -667,7 +671,7 @@ namespace flpro
 					text.Append(HexRecord(addr & 0xFFFF, 0, Module1.buff, addr, Math.Min(16, Module1.buff.Length - addr)));
 				}
 				text.Append(HexRecord(0, 1, Module1.buff, 0, 0));
-				global::System.IO.File.WriteAllText(FileName, text.ToString());
+				File.WriteAllText(FileName, text.ToString());
 			}
 			this.rich_msg_ok((Module1.LanguageFalg == 0 ? "Save file OK: " : "保存文件成功: ") + FileName);
 		}
@@ -856,7 +860,7 @@ namespace flpro
 			{
 				ok = oper();
 			}
-			catch (global::System.IO.IOException ex)
+			catch (IOException ex)
 			{
 				this.rich_msg_ng(ex.Message);
 				ok = false;
@@ -1055,7 +1059,7 @@ namespace flpro
 			}
 			if (Module1.SoundFalg != 0)
 			{
-				global::System.Media.SystemSounds.Beep.Play();
+				SystemSounds.Beep.Play();
 			}
 		}
 
@@ -1104,7 +1108,7 @@ namespace flpro
 				oper();
 				this.rich_msg_ok(Module1.LanguageFalg == 0 ? nameEn + " OK" : nameCn + "成功");
 			}
-			catch (global::System.IO.IOException ex)
+			catch (IOException ex)
 			{
 				this.rich_msg_ng(ex.Message);
 				this.rich_msg_ng(Module1.LanguageFalg == 0 ? nameEn + " Fail" : nameCn + "失败");
@@ -1136,7 +1140,7 @@ namespace flpro
 		{
 			AreaOper("Write Core", "写固件", () =>
 			{
-				byte[] data = global::System.IO.File.ReadAllBytes(FileName);
+				byte[] data = File.ReadAllBytes(FileName);
 				UsbProgrammer.WriteArea("core", data);
 				AreaInfo(FileName, data);
 			});
@@ -1160,7 +1164,7 @@ namespace flpro
 			{
 				byte[] data = UsbProgrammer.ReadArea("work");
 				AreaInfo("Core Work", data);
-				foreach (string line in global::System.Text.Encoding.UTF8.GetString(data).Split('\n'))
+				foreach (string line in Encoding.UTF8.GetString(data).Split('\n'))
 				{
 					this.rich_msg_ok(line);
 				}

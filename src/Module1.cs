@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
 using System.Text;
 using System.Windows.Forms;
 
@@ -128,13 +130,13 @@ namespace flpro
 		/// </summary>
 		public static void SelectDevice(int index)
 		{
-			byte[] array = NewBuff(DevList[index].Size);
+			byte[] newBuff = NewBuff(DevList[index].Size);
 			if (ClearBuffFalg == 0 || index == CurrDevIndex)
 			{
-				Array.Copy(buff, array, Math.Min(buff.Length, array.Length));
+				Array.Copy(buff, newBuff, Math.Min(buff.Length, newBuff.Length));
 			}
 			CurrDevIndex = index;
-			buff = array;
+			buff = newBuff;
 		}
 
 		/// <summary>The sum of all buffer bytes.</summary>
@@ -157,7 +159,7 @@ namespace flpro
 		/// <summary>The manufacturers of the device list, each once, in list order.</summary>
 		public static string[] ManufList()
 		{
-			var list = new System.Collections.Generic.List<string>();
+			var list = new List<string>();
 			foreach (DevInfo dev in DevList)
 			{
 				if (!list.Contains(dev.Manuf))
@@ -181,12 +183,12 @@ namespace flpro
 
 		public static byte[] NewBuff(int size)
 		{
-			byte[] array = new byte[size];
+			byte[] blank = new byte[size];
 			for (int i = 0; i < size; i++)
 			{
-				array[i] = 0xFF;
+				blank[i] = 0xFF;
 			}
-			return array;
+			return blank;
 		}
 
 		/// <summary>Basic's Mid: 1-based, clamped.</summary>
@@ -207,7 +209,7 @@ namespace flpro
 		public static int hexToInt(string str)
 		{
 			int value;
-			int.TryParse(str, System.Globalization.NumberStyles.HexNumber, null, out value);
+			int.TryParse(str, NumberStyles.HexNumber, null, out value);
 			return value;
 		}
 
