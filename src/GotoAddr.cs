@@ -23,15 +23,15 @@ namespace flpro
 		{
 			// If InitializeComponent throws, the half-built form is disposed before the exception
 			// leaves the constructor.
-			bool flag = false;
+			bool initialized = false;
 			try
 			{
 				this.InitializeComponent();
-				flag = true;
+				initialized = true;
 			}
 			finally
 			{
-				if (!flag)
+				if (!initialized)
 				{
 					base.Dispose(true);
 				}
@@ -40,8 +40,7 @@ namespace flpro
 
 		protected override void Dispose(bool disposing)
 		{
-			bool flag = disposing;
-			if (flag)
+			if (disposing)
 			{
 				try
 				{
@@ -152,20 +151,14 @@ namespace flpro
 			Module1.DevSelupPower = 0;
 			Module1.NewbuffCurrentAddr = 0u;
 			Module1.gototempaddr = 0;
-			string text = Module1.decToHex(0);
-			string text2 = Module1.mid(text, 1, 4);
+			string hex = Module1.decToHex(0);
+			string addrText = Module1.mid(hex, 1, 4);
 			// Layout is two spaces, four digits, one space, four digits. Digits sit at indexes 2-5
 			// and 7-10, with the separator at 6.
-			text2 = string.Concat(new string[]
-			{
-				"  ",
-				text2,
-				" ",
-				Module1.mid(text, 5, 4)
-			});
-			this.richTextBox1.Text = text2;
+			addrText = "  " + addrText + " " + Module1.mid(hex, 5, 4);
+			this.richTextBox1.Text = addrText;
 			// richTextBox2 is a hidden copy of the last valid text, used to undo a bad keystroke.
-			this.richTextBox2.Text = text2;
+			this.richTextBox2.Text = addrText;
 			Module1.DevSelupPower = 1;
 		}
 
@@ -174,8 +167,7 @@ namespace flpro
 			// Snap the caret onto a digit: before the first group goes to 2, the separator to 7,
 			// past the end to 10.
 			Module1.gotoTxtaddr = this.richTextBox1.SelectionStart;
-			bool flag = Module1.gotoTxtaddr <= 1;
-			if (flag)
+			if (Module1.gotoTxtaddr <= 1)
 			{
 				this.richTextBox1.SelectionStart = 2;
 				this.richTextBox1.SelectionLength = 1;
@@ -183,8 +175,7 @@ namespace flpro
 			}
 			else
 			{
-				flag = (Module1.gotoTxtaddr == 6);
-				if (flag)
+				if (Module1.gotoTxtaddr == 6)
 				{
 					this.richTextBox1.SelectionStart = 7;
 					Module1.gotoTxtaddr = 7;
@@ -192,8 +183,7 @@ namespace flpro
 				}
 				else
 				{
-					flag = (Module1.gotoTxtaddr >= 11);
-					if (flag)
+					if (Module1.gotoTxtaddr >= 11)
 					{
 						this.richTextBox1.SelectionStart = 10;
 						Module1.gotoTxtaddr = 10;
@@ -209,17 +199,15 @@ namespace flpro
 
 		private void richTextBox1_TextChanged(object sender, EventArgs e)
 		{
-			bool flag = Module1.DevSelupPower != 0;
-			if (flag)
+			if (Module1.DevSelupPower != 0)
 			{
 				string text = this.richTextBox1.Text;
-				string a = Module1.aA_str(this.richTextBox1.Text);
-				flag = (text != a);
-				if (flag)
+				string upper = Module1.aA_str(this.richTextBox1.Text);
+				if (text != upper)
 				{
-					this.richTextBox1.Text = a;
+					this.richTextBox1.Text = upper;
 				}
-				string text2 = "0123456789ABCDEF";
+				string hexDigits = "0123456789ABCDEF";
 				// Only the character at the remembered caret index is checked, so gotoTxtaddr must
 				// point at a digit.
 				this.richTextBox1.SelectionStart = Module1.gotoTxtaddr;
@@ -229,17 +217,16 @@ namespace flpro
 				while (i < 16)
 				{
 					text = "";
-					text = text2[i] + text;
-					bool flag2 = text == selectedText;
-					if (flag2)
+					text = hexDigits[i] + text;
+					if (text == selectedText)
 					{
-						string text3 = this.richTextBox1.Text;
-						this.richTextBox2.Text = text3;
+						string validText = this.richTextBox1.Text;
+						this.richTextBox2.Text = validText;
 						// Drop the leading spaces and the separator, joining the two groups into
 						// one eight-digit hex string.
-						string text4 = Module1.mid(text3, 3, 4);
-						text4 += Module1.mid(text3, 8, 4);
-						Module1.gototempaddr = Module1.hexToInt(text4);
+						string digits = Module1.mid(validText, 3, 4);
+						digits += Module1.mid(validText, 8, 4);
+						Module1.gototempaddr = Module1.hexToInt(digits);
 						return;
 					}
 					i++;

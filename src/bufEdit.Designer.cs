@@ -3,27 +3,24 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.Runtime.CompilerServices;
-using System.Runtime.ExceptionServices;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 namespace flpro
 {
 	public partial class bufEdit : Form
 	{
-		[HandleProcessCorruptedStateExceptions]
-		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		protected override void Dispose(bool disposing)
 		{
 			try
 			{
-				if (A_0)
+				if (disposing)
 				{
 					this.ReleaseComponents();
 				}
 			}
 			finally
 			{
-				base.Dispose(A_0);
+				base.Dispose(disposing);
 			}
 		}
 
@@ -521,32 +518,32 @@ namespace flpro
 		private void DispCurrentAddr(int TotalLine, int currLine, int column)
 		{
 			this.TextCurrentAddr.Text = "";
-			int startIndex = currLine * 49 - 49;
-			int startIndex2 = currLine * 17 - 17;
-			int num = (int)Module1.buffCurrentAddr + currLine * 16 - 16;
+			int dataIndex = currLine * 49 - 49;
+			int asciiIndex = currLine * 17 - 17;
+			int addr = (int)Module1.buffCurrentAddr + currLine * 16 - 16;
 			if (column >= 0 && column <= 48)
 			{
 				int group = (column <= 3) ? 0 : (column - 1) / 3;
 				int firstColumn = 3 * group + 1;
-				startIndex += (column == firstColumn + 2) ? firstColumn + 1 : firstColumn;
-				startIndex2 += group;
-				num += group;
+				dataIndex += (column == firstColumn + 2) ? firstColumn + 1 : firstColumn;
+				asciiIndex += group;
+				addr += group;
 			}
 			this.richTextAscii.SelectionStart = this.ascii_col;
 			this.richTextAscii.SelectionLength = 1;
 			this.richTextAscii.SelectionBackColor = Color.White;
-			this.richTextData.SelectionStart = startIndex;
+			this.richTextData.SelectionStart = dataIndex;
 			this.richTextData.SelectionLength = 1;
-			this.richTextAscii.SelectionStart = startIndex2;
+			this.richTextAscii.SelectionStart = asciiIndex;
 			this.richTextAscii.SelectionLength = 1;
 			this.richTextAscii.SelectionBackColor = Color.YellowGreen;
-			this.ascii_col = startIndex2;
-			this.data_col = startIndex;
-			Module1.NewbuffCurrentAddr = (uint)num;
-			string text = Module1.decToHex(num);
-			string text2 = Module1.mid(text, 1, 4);
-			text2 = text2 + " " + Module1.mid(text, 5, 4);
-			this.TextCurrentAddr.Text = text2;
+			this.ascii_col = asciiIndex;
+			this.data_col = dataIndex;
+			Module1.NewbuffCurrentAddr = (uint)addr;
+			string hex = Module1.decToHex(addr);
+			string addrText = Module1.mid(hex, 1, 4);
+			addrText = addrText + " " + Module1.mid(hex, 5, 4);
+			this.TextCurrentAddr.Text = addrText;
 		}
 
 		private void LanguageDisplay()
@@ -583,26 +580,24 @@ namespace flpro
 
 		private void richTextData_Click(object sender, EventArgs e)
 		{
-			bool flag = this.StatLoad != 1;
-			if (flag)
+			if (this.StatLoad != 1)
 			{
 				this.DataWork = 1;
 				this.AsciiWork = 0;
-				bool flag2 = this.comboMode.Text == "Edit";
-				if (flag2)
+				if (this.comboMode.Text == "Edit")
 				{
 					this.richTextData.BackColor = this.richTextAscii.BackColor;
 					int firstCharIndexOfCurrentLine = this.richTextData.GetFirstCharIndexOfCurrentLine();
-					int num = this.richTextData.GetLineFromCharIndex(this.richTextData.TextLength) + 1;
-					int num2 = this.richTextData.GetLineFromCharIndex(firstCharIndexOfCurrentLine) + 1;
-					int num3 = this.richTextData.SelectionStart + (1 - firstCharIndexOfCurrentLine);
-					this.textLine.Text = num2.ToString();
-					this.textColnum.Text = num3.ToString();
-					this.textTotalLine.Text = num.ToString();
+					int totalLine = this.richTextData.GetLineFromCharIndex(this.richTextData.TextLength) + 1;
+					int currLine = this.richTextData.GetLineFromCharIndex(firstCharIndexOfCurrentLine) + 1;
+					int column = this.richTextData.SelectionStart + (1 - firstCharIndexOfCurrentLine);
+					this.textLine.Text = currLine.ToString();
+					this.textColnum.Text = column.ToString();
+					this.textTotalLine.Text = totalLine.ToString();
 					this.richTextData.SelectionStart = this.data_col;
 					this.richTextData.SelectionLength = 2;
 					this.richTextData.SelectionBackColor = Color.White;
-					this.DispCurrentAddr(num, num2, num3);
+					this.DispCurrentAddr(totalLine, currLine, column);
 					this.richTextData.SelectionLength = 1;
 				}
 				else
@@ -619,16 +614,15 @@ namespace flpro
 			gotoAddr.ShowDialog();
 			gotoAddr.Dispose();
 			this.vScrollBar1.Value = (int)Math.Min(Module1.NewbuffCurrentAddr, (uint)this.vScrollBar1.Maximum);
-			string text = Module1.decToHex((int)Module1.NewbuffCurrentAddr);
-			string text2 = Module1.mid(text, 1, 4);
-			text2 = text2 + " " + Module1.mid(text, 5, 4);
-			this.TextCurrentAddr.Text = text2;
+			string hex = Module1.decToHex((int)Module1.NewbuffCurrentAddr);
+			string addrText = Module1.mid(hex, 1, 4);
+			addrText = addrText + " " + Module1.mid(hex, 5, 4);
+			this.TextCurrentAddr.Text = addrText;
 		}
 
 		private void comboMode_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			bool flag = this.comboMode.Text == "Edit";
-			if (flag)
+			if (this.comboMode.Text == "Edit")
 			{
 				this.richTextData.BackColor = Color.White;
 				this.richTextAscii.BackColor = Color.White;
@@ -647,30 +641,28 @@ namespace flpro
 		private void timer1_Tick(object sender, EventArgs e)
 		{
 			this.timer1.Enabled = false;
-			this.Test();
+			this.RedrawBuff();
 		}
 
 		private void richTextAscii_Click(object sender, EventArgs e)
 		{
 			this.DataWork = 0;
 			this.AsciiWork = 1;
-			bool flag = this.comboMode.Text == "Edit";
-			if (flag)
+			if (this.comboMode.Text == "Edit")
 			{
 				int firstCharIndexOfCurrentLine = this.richTextAscii.GetFirstCharIndexOfCurrentLine();
-				int num = this.richTextAscii.GetLineFromCharIndex(this.richTextAscii.TextLength) + 1;
-				int num2 = this.richTextAscii.GetLineFromCharIndex(firstCharIndexOfCurrentLine) + 1;
-				int num3 = this.richTextAscii.SelectionStart + (1 - firstCharIndexOfCurrentLine);
-				this.textLine.Text = num2.ToString();
-				this.textColnum.Text = num3.ToString();
-				this.textTotalLine.Text = num.ToString();
-				bool flag2 = num3 == 17;
-				if (flag2)
+				int totalLine = this.richTextAscii.GetLineFromCharIndex(this.richTextAscii.TextLength) + 1;
+				int currLine = this.richTextAscii.GetLineFromCharIndex(firstCharIndexOfCurrentLine) + 1;
+				int column = this.richTextAscii.SelectionStart + (1 - firstCharIndexOfCurrentLine);
+				this.textLine.Text = currLine.ToString();
+				this.textColnum.Text = column.ToString();
+				this.textTotalLine.Text = totalLine.ToString();
+				if (column == 17)
 				{
-					num3 = 16;
+					column = 16;
 				}
 				this.AsciiCick = 1;
-				this.DispAsciiCurrentAddr(num, num2, num3);
+				this.DispAsciiCurrentAddr(totalLine, currLine, column);
 				this.richTextAscii.SelectionLength = 1;
 				this.AsciiCick = 0;
 			}
@@ -682,48 +674,43 @@ namespace flpro
 
 		private void richTextAscii_TextChanged(object sender, EventArgs e)
 		{
-			bool flag = this.AsciiCick != 1 && this.StatLoad != 1 && this.DataWork != 1 && this.chDataWork != 1;
-			if (flag)
+			if (this.AsciiCick != 1 && this.StatLoad != 1 && this.DataWork != 1 && this.chDataWork != 1)
 			{
-				bool flag2 = this.comboMode.Text == "Edit";
-				if (flag2)
+				if (this.comboMode.Text == "Edit")
 				{
 					int firstCharIndexOfCurrentLine = this.richTextAscii.GetFirstCharIndexOfCurrentLine();
-					int num = this.richTextAscii.GetLineFromCharIndex(this.richTextAscii.TextLength) + 1;
-					int num2 = this.richTextAscii.GetLineFromCharIndex(firstCharIndexOfCurrentLine) + 1;
-					int num3 = this.richTextAscii.SelectionStart - firstCharIndexOfCurrentLine;
-					bool flag3 = num3 > 0;
-					if (!flag3)
+					int totalLine = this.richTextAscii.GetLineFromCharIndex(this.richTextAscii.TextLength) + 1;
+					int currLine = this.richTextAscii.GetLineFromCharIndex(firstCharIndexOfCurrentLine) + 1;
+					int column = this.richTextAscii.SelectionStart - firstCharIndexOfCurrentLine;
+					if (column <= 0)
 					{
-						num3 = 1;
+						column = 1;
 					}
-					this.textLine.Text = num2.ToString();
-					this.textColnum.Text = num3.ToString();
-					this.textTotalLine.Text = num.ToString();
-					int data_SelectionStart = num3 + num2 * 17 - 17;
+					this.textLine.Text = currLine.ToString();
+					this.textColnum.Text = column.ToString();
+					this.textTotalLine.Text = totalLine.ToString();
+					int data_SelectionStart = column + currLine * 17 - 17;
 					this.AsciiWrite = 1;
-					bool flag4 = num3 != 16;
-					if (flag4)
+					if (column != 16)
 					{
-						this.DispAsciiCurrentAddr(num, num2, num3);
+						this.DispAsciiCurrentAddr(totalLine, currLine, column);
 						this.richTextAscii.SelectionStart = data_SelectionStart;
 						this.richTextAscii.SelectionLength = 1;
 						this.AsciiWrite = 0;
 					}
 					else
 					{
-						this.DispAsciiCurrentAddr(num, num2, 16);
-						num2 = num2 + 1;
-						bool flag5 = num2 >= 17;
-						if (flag5)
+						this.DispAsciiCurrentAddr(totalLine, currLine, 16);
+						currLine = currLine + 1;
+						if (currLine >= 17)
 						{
 							this.AsciiWrite = 0;
 						}
 						else
 						{
 							this.AsciiWrite = 0;
-							this.DispAsciiCurrentAddr(num, num2, 1);
-							this.richTextAscii.SelectionStart = num2 * 17 - 17;
+							this.DispAsciiCurrentAddr(totalLine, currLine, 1);
+							this.richTextAscii.SelectionStart = currLine * 17 - 17;
 							this.richTextAscii.SelectionLength = 1;
 							this.AsciiWrite = 0;
 						}
@@ -738,8 +725,7 @@ namespace flpro
 
 		private void comboMode_TextChanged(object sender, EventArgs e)
 		{
-			bool flag = this.comboMode.Text != "Edit" && this.comboMode.Text != "View(Read Only)";
-			if (flag)
+			if (this.comboMode.Text != "Edit" && this.comboMode.Text != "View(Read Only)")
 			{
 				this.comboMode.Text = "Edit";
 			}

@@ -38,8 +38,8 @@ namespace flpro
 		{
 			this.StatLoad = 1;
 			this.LanguageDisplay();
-			string text = Module1.decToHex(Module1.buff.Length - 1);
-			this.labTotalAddr.Text = "0000 0000h-" + Module1.mid(text, 1, 4) + " " + Module1.mid(text, 5, 4) + "h";
+			string hex = Module1.decToHex(Module1.buff.Length - 1);
+			this.labTotalAddr.Text = "0000 0000h-" + Module1.mid(hex, 1, 4) + " " + Module1.mid(hex, 5, 4) + "h";
 			// The scroll bar's value is the first address of the view: an arrow moves one line, a
 			// page 16 lines, and the thumb stops at the last page.
 			this.vScrollBar1.Minimum = 0;
@@ -61,41 +61,41 @@ namespace flpro
 		/// </summary>
 		private void DispBuff()
 		{
-			uint num = (uint)Math.Max(Module1.buff.Length - 256, 0);
-			uint num2 = Module1.buffCurrentAddr & 0xFFFFFFF0u;
-			if (num2 > num)
+			uint lastPageAddr = (uint)Math.Max(Module1.buff.Length - 256, 0);
+			uint startAddr = Module1.buffCurrentAddr & 0xFFFFFFF0u;
+			if (startAddr > lastPageAddr)
 			{
-				num2 = num;
+				startAddr = lastPageAddr;
 			}
-			Module1.buffCurrentAddr = num2;
-			StringBuilder stringBuilder = new StringBuilder();
-			StringBuilder stringBuilder2 = new StringBuilder();
-			StringBuilder stringBuilder3 = new StringBuilder();
-			int num3 = (int)num2;
+			Module1.buffCurrentAddr = startAddr;
+			StringBuilder addrLines = new StringBuilder();
+			StringBuilder dataLines = new StringBuilder();
+			StringBuilder asciiLines = new StringBuilder();
+			int addr = (int)startAddr;
 			int i = 0;
-			while (i < 16 && num3 < Module1.buff.Length)
+			while (i < 16 && addr < Module1.buff.Length)
 			{
 				if (i > 0)
 				{
-					stringBuilder.Append('\n');
-					stringBuilder2.Append('\n');
-					stringBuilder3.Append('\n');
+					addrLines.Append('\n');
+					dataLines.Append('\n');
+					asciiLines.Append('\n');
 				}
-				string text = Module1.decToHex(num3);
-				stringBuilder.Append(Module1.mid(text, 1, 4) + " " + Module1.mid(text, 5, 4));
+				string hex = Module1.decToHex(addr);
+				addrLines.Append(Module1.mid(hex, 1, 4) + " " + Module1.mid(hex, 5, 4));
 				for (int j = 0; j < 16; j++)
 				{
-					byte b = Module1.buff[num3 + j];
-					stringBuilder2.Append(" " + b.ToString("X2"));
-					stringBuilder3.Append((b >= 32 && b < 127) ? (char)b : '.');
+					byte b = Module1.buff[addr + j];
+					dataLines.Append(" " + b.ToString("X2"));
+					asciiLines.Append((b >= 32 && b < 127) ? (char)b : '.');
 				}
-				num3 += 16;
+				addr += 16;
 				i++;
 			}
 			this.chDataWork = 1;
-			this.richTextAddr.Text = stringBuilder.ToString();
-			this.richTextData.Text = stringBuilder2.ToString();
-			this.richTextAscii.Text = stringBuilder3.ToString();
+			this.richTextAddr.Text = addrLines.ToString();
+			this.richTextData.Text = dataLines.ToString();
+			this.richTextAscii.Text = asciiLines.ToString();
 			this.chDataWork = 0;
 		}
 
@@ -104,7 +104,7 @@ namespace flpro
 		/// lands on the redrawn text (a redraw 200 ms later would let quick keys shift the line);
 		/// nothing starts timer1.
 		/// </summary>
-		private void Test()
+		private void RedrawBuff()
 		{
 			this.DispBuff();
 		}
@@ -116,26 +116,26 @@ namespace flpro
 		/// </summary>
 		private void DispAsciiCurrentAddr(int TotalLine, int currLine, int column)
 		{
-			int num = currLine * 17 - 17 + column - 1;
-			int num2 = (int)Module1.buffCurrentAddr + currLine * 16 - 16 + column - 1;
-			int num3 = this.richTextAscii.SelectionStart - 1;
-			if (this.AsciiWrite == 1 && num3 >= 0 && num2 < Module1.buff.Length)
+			int asciiIndex = currLine * 17 - 17 + column - 1;
+			int addr = (int)Module1.buffCurrentAddr + currLine * 16 - 16 + column - 1;
+			int typedIndex = this.richTextAscii.SelectionStart - 1;
+			if (this.AsciiWrite == 1 && typedIndex >= 0 && addr < Module1.buff.Length)
 			{
-				Module1.buff[num2] = (byte)this.richTextAscii.Text[num3];
+				Module1.buff[addr] = (byte)this.richTextAscii.Text[typedIndex];
 				this.DispBuff();
 			}
 			this.chDataWork = 1;
 			this.richTextAscii.SelectionStart = this.ascii_col;
 			this.richTextAscii.SelectionLength = 1;
 			this.richTextAscii.SelectionBackColor = Color.White;
-			this.richTextAscii.SelectionStart = num;
+			this.richTextAscii.SelectionStart = asciiIndex;
 			this.richTextAscii.SelectionLength = 1;
 			this.richTextAscii.SelectionBackColor = Color.YellowGreen;
 			this.chDataWork = 0;
-			this.ascii_col = num;
-			Module1.NewbuffCurrentAddr = (uint)num2;
-			string text = Module1.decToHex(num2);
-			this.TextCurrentAddr.Text = Module1.mid(text, 1, 4) + " " + Module1.mid(text, 5, 4);
+			this.ascii_col = asciiIndex;
+			Module1.NewbuffCurrentAddr = (uint)addr;
+			string hex = Module1.decToHex(addr);
+			this.TextCurrentAddr.Text = Module1.mid(hex, 1, 4) + " " + Module1.mid(hex, 5, 4);
 		}
 
 		private void vScrollBar1_ValueChanged(object sender, EventArgs e)
@@ -156,31 +156,31 @@ namespace flpro
 			}
 			// The typed character is the one before the caret. A line is 16 times a space and two
 			// digits, then the newline.
-			int num = this.richTextData.SelectionStart - 1;
-			int num2 = num / 49;
-			int num3 = num % 49;
-			int num4 = num3 / 3;
-			int num5 = (int)Module1.buffCurrentAddr + num2 * 16 + num4;
-			int num6 = (num >= 0) ? "0123456789ABCDEF".IndexOf(char.ToUpper(this.richTextData.Text[num])) : -1;
-			int num7 = Math.Min(16, (Module1.buff.Length - (int)Module1.buffCurrentAddr) / 16);
-			int currLine = num2 + 1;
-			int column = num3 + 1;
-			if (this.comboMode.Text == "Edit" && num6 >= 0 && num4 < 16 && num2 < num7)
+			int typedIndex = this.richTextData.SelectionStart - 1;
+			int lineIndex = typedIndex / 49;
+			int lineOffset = typedIndex % 49;
+			int byteInLine = lineOffset / 3;
+			int addr = (int)Module1.buffCurrentAddr + lineIndex * 16 + byteInLine;
+			int digit = (typedIndex >= 0) ? "0123456789ABCDEF".IndexOf(char.ToUpper(this.richTextData.Text[typedIndex])) : -1;
+			int totalLine = Math.Min(16, (Module1.buff.Length - (int)Module1.buffCurrentAddr) / 16);
+			int currLine = lineIndex + 1;
+			int column = lineOffset + 1;
+			if (this.comboMode.Text == "Edit" && digit >= 0 && byteInLine < 16 && lineIndex < totalLine)
 			{
-				byte b = Module1.buff[num5];
-				if (num3 % 3 == 2)
+				byte b = Module1.buff[addr];
+				if (lineOffset % 3 == 2)
 				{
-					Module1.buff[num5] = (byte)((b & 0xF0) | num6);
-					column = num4 * 3 + 4;
+					Module1.buff[addr] = (byte)((b & 0xF0) | digit);
+					column = byteInLine * 3 + 4;
 				}
 				else
 				{
-					Module1.buff[num5] = (byte)((b & 0x0F) | (num6 << 4));
-					column = num4 * 3 + 3;
+					Module1.buff[addr] = (byte)((b & 0x0F) | (digit << 4));
+					column = byteInLine * 3 + 3;
 				}
 				if (column > 48)
 				{
-					if (currLine < num7)
+					if (currLine < totalLine)
 					{
 						currLine++;
 						column = 1;
@@ -193,24 +193,24 @@ namespace flpro
 			}
 			this.DispBuff();
 			this.chDataWork = 1;
-			this.DispCurrentAddr(num7, currLine, column);
+			this.DispCurrentAddr(totalLine, currLine, column);
 			this.chDataWork = 0;
 		}
 
 		private void richTextData_MouseWheel(object sender, MouseEventArgs e)
 		{
 			// Three lines a notch, kept within the scroll bar's reach.
-			int num = this.vScrollBar1.Value - e.Delta / 120 * 48;
-			int num2 = this.vScrollBar1.Maximum - this.vScrollBar1.LargeChange + 1;
-			if (num > num2)
+			int value = this.vScrollBar1.Value - e.Delta / 120 * 48;
+			int maxValue = this.vScrollBar1.Maximum - this.vScrollBar1.LargeChange + 1;
+			if (value > maxValue)
 			{
-				num = num2;
+				value = maxValue;
 			}
-			if (num < 0)
+			if (value < 0)
 			{
-				num = 0;
+				value = 0;
 			}
-			this.vScrollBar1.Value = num;
+			this.vScrollBar1.Value = value;
 		}
 
 		private void toolbFill_Click(object sender, EventArgs e)

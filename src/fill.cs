@@ -23,15 +23,15 @@ namespace flpro
 		{
 			// If InitializeComponent throws, the half-built form is disposed before the exception
 			// leaves the constructor.
-			bool flag = false;
+			bool initialized = false;
 			try
 			{
 				this.InitializeComponent();
-				flag = true;
+				initialized = true;
 			}
 			finally
 			{
-				if (!flag)
+				if (!initialized)
 				{
 					base.Dispose(true);
 				}
@@ -40,8 +40,7 @@ namespace flpro
 
 		protected override void Dispose(bool disposing)
 		{
-			bool flag = disposing;
-			if (flag)
+			if (disposing)
 			{
 				try
 				{
