@@ -27,15 +27,15 @@ namespace flpro
 
 		public DetectDev()
 		{
-			bool flag = false;
+			bool initialized = false;
 			try
 			{
 				this.InitializeComponent();
-				flag = true;
+				initialized = true;
 			}
 			finally
 			{
-				if (!flag)
+				if (!initialized)
 				{
 					base.Dispose(true);
 				}
@@ -142,15 +142,15 @@ namespace flpro
 				this.label1.Text = (Module1.LanguageFalg == 0) ? "Programmer not connected!" : "编程器未连接！";
 				return;
 			}
-			string text = Form1.IdText(UsbProgrammer.ReadId());
-			if (text == "FFFFFF")
+			string id = Form1.IdText(UsbProgrammer.ReadId());
+			if (id == "FFFFFF")
 			{
 				this.label1.Text = (Module1.LanguageFalg == 0) ? "No chip in the socket (ID: FFFFFF)" : "编程座上没有芯片 (ID: FFFFFF)";
 				return;
 			}
 			for (int i = 0; i < Module1.DevList.Length; i++)
 			{
-				if (Module1.DevList[i].ID == text)
+				if (Module1.DevList[i].ID == id)
 				{
 					this.devIndex.Add(i);
 					this.listBox1.Items.Add(Module1.DevList[i].Name + "  (" + Module1.DevList[i].Manuf + ")");
@@ -158,11 +158,11 @@ namespace flpro
 			}
 			if (this.devIndex.Count == 0)
 			{
-				this.label1.Text = (Module1.LanguageFalg == 0) ? ("Chip ID: " + text + ", no matching device") : ("芯片ID: " + text + "，没有匹配的型号");
+				this.label1.Text = (Module1.LanguageFalg == 0) ? ("Chip ID: " + id + ", no matching device") : ("芯片ID: " + id + "，没有匹配的型号");
 			}
 			else
 			{
-				this.label1.Text = (Module1.LanguageFalg == 0) ? ("Chip ID: " + text + ", choose the device and press OK") : ("芯片ID: " + text + "，请选择型号后按确定");
+				this.label1.Text = (Module1.LanguageFalg == 0) ? ("Chip ID: " + id + ", choose the device and press OK") : ("芯片ID: " + id + "，请选择型号后按确定");
 			}
 		}
 

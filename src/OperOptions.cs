@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.CompilerServices;
-using System.Runtime.ExceptionServices;
 using System.Runtime.Versioning;
 using System.Windows.Forms;
 
@@ -22,7 +21,6 @@ namespace flpro
 		private System.Windows.Forms.ComboBox comboBox1;
 
 		//Form overrides dispose to clean up the component list.
-		[HandleProcessCorruptedStateExceptions]
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing)

@@ -6,7 +6,6 @@ namespace flpro
 	{
 
 		//Form overrides dispose to clean up the component list.
-		[global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing) {

@@ -698,7 +698,7 @@ namespace flpro
 		}
 
 		//点击当前的厂商
-		private unsafe void listManuf_Click(object sender, EventArgs e)
+		private void listManuf_Click(object sender, EventArgs e)
 		{
 			// Clicks are ignored until Module1.initDevFormLoad is nonzero. This keeps clicks that
 			// arrive before the lists are filled from doing lookups.
@@ -714,8 +714,7 @@ namespace flpro
 				// decimal number. DisplayDevice runs after the index is stored, so it sees the new
 				// value.
 				Module1.newCurrManufIndex = Module1.GetManIndex(Module1.sysTochar(listManuf.Text));
-				int mnfidx = Module1.newCurrManufIndex;
-				textCurrentManuf.Text = mnfidx.ToString();
+				textCurrentManuf.Text = Module1.newCurrManufIndex.ToString();
 				this.DisplayDevice();
 
 			}

@@ -1,12 +1,8 @@
-using System.Runtime.ExceptionServices;
-using System.Runtime.InteropServices;
-
 namespace flpro
 {
 	public partial class rPins : global::System.Windows.Forms.Form
 	{
-		[HandleProcessCorruptedStateExceptions]
-		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		protected override void Dispose(bool disposing)
 		{
 			if (disposing)
 			{
@@ -27,15 +23,15 @@ namespace flpro
 
 		public rPins()
 		{
-			bool flag = false;
+			bool initialized = false;
 			try
 			{
 				this.InitializeComponent();
-				flag = true;
+				initialized = true;
 			}
 			finally
 			{
-				if (!flag)
+				if (!initialized)
 				{
 					base.Dispose(true);
 				}
